@@ -969,4 +969,365 @@ public partial class formAdvancedSettingC : Form
 	}
 	#endregion
 
+
+	#region 読み込みと書き込み
+
+	private int PedalNo;
+
+	private CheckBox[] KO_Modifiers { get { return new CheckBox[] { KO_checkboxLeftCtrl, KO_checkboxLeftShift, KO_checkboxLeftAlt, KO_checkboxLeftWindowsKey, KO_checkboxRightCtrl, KO_checkboxRightShift, KO_checkboxRightAlt, KO_checkboxRightWindowsKey }; } }
+	private CheckBox[] MPC_Modifiers { get { return new CheckBox[] { MPC_checkboxLeftCtrl, MPC_checkboxLeftShift, MPC_checkboxLeftAlt, MPC_checkboxLeftWindowsKey, MPC_checkboxRightCtrl, MPC_checkboxRightShift, MPC_checkboxRightAlt, MPC_checkboxRightWindowsKey }; } }
+	private CheckBox[] CKO_Modifiers { get { return new CheckBox[] { CKO_checkboxLeftCtrl, CKO_checkboxLeftShift, CKO_checkboxLeftAlt, CKO_checkboxLeftWindowsKey, CKO_checkboxRightCtrl, CKO_checkboxRightShift, CKO_checkboxRightAlt, CKO_checkboxRightWindowsKey }; } }
+	private CheckBox[] OAC_ModifiersPushed { get { return new CheckBox[] { OAC_checkboxLeftCtrlPushed, OAC_checkboxLeftShiftPushed, OAC_checkboxLeftAltPushed, OAC_checkboxLeftWindowsKeyPushed, OAC_checkboxRightCtrlPushed, OAC_checkboxRightShiftPushed, OAC_checkboxRightAltPushed, OAC_checkboxRightWindowsKeyPushed }; } }
+	private CheckBox[] OAC_ModifiersReleased { get { return new CheckBox[] { OAC_checkboxLeftCtrlReleased, OAC_checkboxLeftShiftReleased, OAC_checkboxLeftAltReleased, OAC_checkboxLeftWindowsKeyReleased, OAC_checkboxRightCtrlReleased, OAC_checkboxRightShiftReleased, OAC_checkboxRightAltReleased, OAC_checkboxRightWindowsKeyReleased }; } }
+
+	private static int CheckedIndex(params RadioButton[] Buttons)
+	{
+		return Array.FindIndex(Buttons, Button => Button.Checked);
+	}
+
+	private static void SetModifiers(CheckBox[] Boxes, byte Bits)
+	{
+		for (int BitNo = 0; BitNo < Boxes.Length; BitNo++) Boxes[BitNo].Checked = (Bits & (1 << BitNo)) != 0;
+	}
+
+	private static byte GetModifiers(CheckBox[] Boxes)
+	{
+		byte Bits = 0;
+		for (int BitNo = 0; BitNo < Boxes.Length; BitNo++) if (Boxes[BitNo].Checked) Bits |= (byte)(1 << BitNo);
+		return Bits;
+	}
+
+	/// <summary>選択 (なし・あり・だけ)、モディファイア、キー (リストの行 = usage ID - 1) を Index から3バイトで表示する。</summary>
+	private static void SetKeyOutput(byte[] Setting, int Index, RadioButton[] Choices, CheckBox[] Boxes, ListBox Keys)
+	{
+		SetModifiers(Boxes, Setting[Index + 1]);
+		Choices[Math.Min((int)Setting[Index], 2)].Checked = true;
+		Keys.SelectedIndex = Setting[Index + 2] - 1;
+	}
+
+	/// <summary>モディファイアは「なし」の時は0、キーは「だけ」の時は0。</summary>
+	private static void GetKeyOutput(byte[] Setting, int Index, RadioButton[] Choices, CheckBox[] Boxes, ListBox Keys)
+	{
+		Setting[Index] = (byte)Math.Max(CheckedIndex(Choices), 0);
+		if (Setting[Index] != 0) Setting[Index + 1] = GetModifiers(Boxes);
+		if (Setting[Index] != 2) Setting[Index + 2] = (byte)(Keys.SelectedIndex + 1);
+	}
+
+	private static void SetWord(byte[] Setting, int Index, int Value)
+	{
+		Setting[Index] = (byte)Value;
+		Setting[Index + 1] = (byte)(Value >> 8);
+	}
+
+	private static UInt16 GetWord(byte[] Setting, int Index)
+	{
+		return (UInt16)(Setting[Index] | (Setting[Index + 1] << 8));
+	}
+
+	/// <summary>ボタン (1 左, 2 右, 4 中央) のクリックとダブルクリックのラジオボタン</summary>
+	private static void SetClick(RadioButton[] Clicks, byte Buttons, byte DoubleClick)
+	{
+		int ButtonNo = Buttons == 2 ? 1 : Buttons == 4 ? 2 : 0;
+		Clicks[ButtonNo + (DoubleClick != 0 ? 3 : 0)].Checked = true;
+	}
+
+	private void formAdvancedSettingC_Load(object sender, EventArgs e)
+	{
+		PedalNo = Module1.SelectedPedalNo;
+		this.Text = Module1.GetPedalName(PedalNo) + " - Advanced Setting";
+
+		for (int UsageID = 0; UsageID <= 237; UsageID++)
+		{
+			string KeyName = Module1.GetKeyName(UsageID);
+			if (1 <= UsageID && UsageID <= 231)
+			{
+				KO_listboxKeys.Items.Add(KeyName);
+				CKO_listboxKeys.Items.Add(KeyName);
+			}
+			if (1 <= UsageID)
+			{
+				OAC_listboxKeysPushed.Items.Add(KeyName);
+				OAC_listboxKeysReleased.Items.Add(KeyName);
+			}
+			PSKO_listboxKeys.Items.Add(KeyName);
+		}
+
+		// 速さと加速度の Index を、デザイナの値に合わせる
+		PM_numericupdownSpeedIndex_ValueChanged(this, EventArgs.Empty);
+		PM_numericupdownAccelerationIndex_ValueChanged(this, EventArgs.Empty);
+		WR_numericupdownSpeedIndex_ValueChanged(this, EventArgs.Empty);
+		WR_numericupdownAccelerationIndex_ValueChanged(this, EventArgs.Empty);
+		CKO_numericupdownSpeedIndexDivided_ValueChanged(this, EventArgs.Empty);
+		CKO_numericupdownAccelerationIndex_ValueChanged(this, EventArgs.Empty);
+		CC_numericupdownSpeedIndexDivided_ValueChanged(this, EventArgs.Empty);
+		CC_numericupdownAccelerationIndex_ValueChanged(this, EventArgs.Empty);
+
+		PSKO_KeyData = new byte[10, 7];
+		PSKO_NumberOfKeys = new int[10];
+		PSKO_NumberOfKeysOriginal = new int[10];
+		PSKO_SelectedKey = new int[10];
+		PSKO_NewKeyNumber = new int[10];
+		for (int OutputSerial = 0; OutputSerial < 10; OutputSerial++)
+		{
+			PSKO_NumberOfKeys[OutputSerial] = 1;
+			PSKO_NumberOfKeysOriginal[OutputSerial] = 1;
+			PSKO_SelectedKey[OutputSerial] = 1;
+			PSKO_NewKeyNumber[OutputSerial] = 30;
+		}
+		PSKO_NewOutputCharacter = 4;
+		PSKO_NumberOfOutput = 0;
+		PSKO_SelectedOutput = 0;
+
+		byte[] Setting = Module1.SettingByTextFile ? Module1.TextFileSetting : Module1.PedalSetting[PedalNo];
+		if (Setting[0] == 8)
+		{
+			PSKO_NumberOfOutput = Setting[1];
+			for (int OutputSerial = 0; OutputSerial < PSKO_NumberOfOutput; OutputSerial++)
+			{
+				PSKO_NumberOfKeys[OutputSerial] = Setting[10 + OutputSerial];
+				PSKO_NumberOfKeysOriginal[OutputSerial] = Setting[10 + OutputSerial];
+				for (int KeySerial = 0; KeySerial <= 6; KeySerial++)
+				{
+					PSKO_KeyData[OutputSerial, KeySerial] = Setting[20 + OutputSerial * 7 + KeySerial];
+				}
+			}
+			PSKO_SetControls();
+		}
+		else
+		{
+			PSKO_buttonAdd_Click(this, EventArgs.Empty);
+		}
+		ShowSetting(Setting);
+
+		// 各タブの[フットスイッチに書き込む]ボタンの活性
+		Change_KO_buttonProgramFootSwitch_Enabled();
+		Change_C_buttonProgramFootSwitch_Enabled();
+		PM_buttonProgramFootSwitch_Enabled = true;
+		WR_buttonProgramFootSwitch_Enabled = true;
+		MPC_checkboxModifiers_CheckedChanged(this, EventArgs.Empty);
+		Change_CKO_buttonProgramFootSwitch_Enabled();
+		CC_buttonProgramFootSwitch_Enabled = true;
+		Change_OAC_buttonProgramFootSwitch_Enabled();
+		PSKO_buttonProgramFootSwitch_Enabled = true;
+
+		tabcontrolOutputMode.SelectedIndex = Setting[0];
+		Change_buttonProgramFootSwitch_Enabled();
+
+		WriteLog("Advanced setting for Pedal " + PedalNo.ToString() + " was loaded with mode " + Setting[0].ToString() + ".");
+	}
+
+	/// <summary>
+	/// Shows the setting on the tab of its mode; the other tabs keep what the designer made.
+	/// </summary>
+	private void ShowSetting(byte[] Setting)
+	{
+		switch (Setting[0])
+		{
+			case 0:  // KO
+				SetKeyOutput(Setting, 1, new[] { KO_radiobuttonNoModifiers, KO_radiobuttonWithModifiers, KO_radiobuttonOnlyModifiers }, KO_Modifiers, KO_listboxKeys);
+				break;
+
+			case 1:  // C
+				C_checkboxPluralButtonSimultaneousClick.Checked = Setting[1] != 0;
+				if (Setting[1] != 0)
+				{
+					C_checkboxLeftClick.Checked = (Setting[2] & 1) != 0;
+					C_checkboxRightClick.Checked = (Setting[2] & 2) != 0;
+					C_checkboxCenterClick.Checked = (Setting[2] & 4) != 0;
+				}
+				else
+				{
+					SetClick(new[] { C_radiobuttonLeftClick, C_radiobuttonRightClick, C_radiobuttonCenterClick, C_radiobuttonLeftDoubleClick, C_radiobuttonRightDoubleClick, C_radiobuttonCenterDoubleClick }, Setting[2], Setting[3]);
+				}
+				C_numericupdownLengthOfClick.Value = Setting[4];
+				(Setting[5] == 0 ? C_radiobuttonSameAsFirst : C_radiobuttonUntillRelease).Checked = true;
+				C_numericupdownLengthOfInterval.Value = Setting[6];
+				break;
+
+			case 2:  // PM
+				new[] { PM_radiobuttonUp, PM_radiobuttonUpperRight, PM_radiobuttonRight, PM_radiobuttonLowerRight, PM_radiobuttonDown, PM_radiobuttonLowerLeft, PM_radiobuttonLeft, PM_radiobuttonUpperLeft }[Setting[1] & 7].Checked = true;
+				PM_numericupdownSpeedIndex.Value = GetWord(Setting, 2);
+				PM_checkboxAccelerated.Checked = Setting[4] != 0;
+				PM_numericupdownAccelerationIndex.Value = GetWord(Setting, 5);
+				(Setting[7] == 0 ? PM_radiobuttonUntilRelease : PM_radiobuttonSetNumber).Checked = true;
+				PM_numericupdownNumberOfRepeats.Value = GetWord(Setting, 8);
+				break;
+
+			case 3:  // WR
+				(Setting[1] == 0 ? WR_radiobuttonForward : WR_radiobuttonBackward).Checked = true;
+				WR_numericupdownSpeedIndex.Value = GetWord(Setting, 2);
+				WR_checkboxAccelerated.Checked = Setting[4] != 0;
+				WR_numericupdownAccelerationIndex.Value = GetWord(Setting, 5);
+				(Setting[7] == 0 ? WR_radiobuttonUntilRelease : WR_radiobuttonSetNumber).Checked = true;
+				WR_numericupdownNumberOfRepeats.Value = GetWord(Setting, 8);
+				break;
+
+			case 4:  // MPC
+				SetModifiers(MPC_Modifiers, Setting[1]);
+				SetClick(new[] { MPC_radiobuttonLeftClick, MPC_radiobuttonRightClick, MPC_radiobuttonCenterClick, MPC_radiobuttonLeftDoubleClick, MPC_radiobuttonRightDoubleClick, MPC_radiobuttonCenterDoubleClick }, Setting[2], Setting[3]);
+				MPC_numericupdownLengthOfClick.Value = Setting[4];
+				(Setting[5] == 0 ? MPC_radiobuttonSameAsFirst : MPC_radiobuttonUntillRelease).Checked = true;
+				MPC_numericupdownLengthOfInterval.Value = Setting[6];
+				break;
+
+			case 5:  // CKO
+				SetKeyOutput(Setting, 1, new[] { CKO_radiobuttonNoModifiers, CKO_radiobuttonWithModifiers, CKO_radiobuttonOnlyModifiers }, CKO_Modifiers, CKO_listboxKeys);
+				CKO_numericupdownSpeedIndexDivided.Value = GetWord(Setting, 4) / 10m;
+				CKO_checkboxAccelerated.Checked = Setting[6] != 0;
+				CKO_numericupdownAccelerationIndex.Value = GetWord(Setting, 7);
+				(Setting[9] == 0 ? CKO_radiobuttonUntilRelease : CKO_radiobuttonSetNumber).Checked = true;
+				CKO_numericupdownNumberOfRepeats.Value = GetWord(Setting, 10);
+				break;
+
+			case 6:  // CC
+				new[] { CC_radiobuttonLeftClick, CC_radiobuttonRightClick, CC_radiobuttonCenterClick }[Setting[1] == 2 ? 1 : Setting[1] == 4 ? 2 : 0].Checked = true;
+				CC_numericupdownSpeedIndexDivided.Value = GetWord(Setting, 2) / 10m;
+				CC_checkboxAccelerated.Checked = Setting[4] != 0;
+				CC_numericupdownAccelerationIndex.Value = GetWord(Setting, 5);
+				(Setting[7] == 0 ? CC_radiobuttonUntilRelease : CC_radiobuttonSetNumber).Checked = true;
+				CC_numericupdownNumberOfRepeats.Value = GetWord(Setting, 8);
+				break;
+
+			case 7:  // OAC
+				if (Setting[1] != 0) SetKeyOutput(Setting, 2, new[] { OAC_radiobuttonNoModifiersPushed, OAC_radiobuttonWithModifiersPushed, OAC_radiobuttonOnlyModifiersPushed }, OAC_ModifiersPushed, OAC_listboxKeysPushed);
+				if (Setting[5] != 0) SetKeyOutput(Setting, 6, new[] { OAC_radiobuttonNoModifiersReleased, OAC_radiobuttonWithModifiersReleased, OAC_radiobuttonOnlyModifiersReleased }, OAC_ModifiersReleased, OAC_listboxKeysReleased);
+				OAC_checkboxPushed.Checked = Setting[1] != 0;
+				OAC_checkboxReleased.Checked = Setting[5] != 0;
+				break;
+
+			case 8:  // PSKO
+				(Setting[2] == 0 ? PSKO_radiobuttonOutput : PSKO_radiobuttonSeries).Checked = true;
+				(Setting[3] == 0 ? PSKO_radiobuttonUntilRelease : PSKO_radiobuttonSetNumber).Checked = true;
+				PSKO_numericupdownNumberOfRepeats.Value = GetWord(Setting, 4);
+				PSKO_numericupdownOnTime.Value = GetWord(Setting, 6);
+				PSKO_IntervalTimeIsZeroWhenFormIsLoaded = GetWord(Setting, 8) == 0;
+				PSKO_numericupdownIntervalTime.Value = GetWord(Setting, 8);
+				break;
+		}
+	}
+
+	/// <summary>
+	/// The setting bytes of the tab that is shown (the mode is the tab index).
+	/// </summary>
+	private byte[] GetSetting()
+	{
+		byte[] Setting = new byte[Module1.SettingLength];
+		Setting[0] = (byte)tabcontrolOutputMode.SelectedIndex;
+		switch (Setting[0])
+		{
+			case 0:  // KO
+				GetKeyOutput(Setting, 1, new[] { KO_radiobuttonNoModifiers, KO_radiobuttonWithModifiers, KO_radiobuttonOnlyModifiers }, KO_Modifiers, KO_listboxKeys);
+				break;
+
+			case 1:  // C
+				if (C_checkboxPluralButtonSimultaneousClick.Checked)
+				{
+					Setting[1] = 1;
+					Setting[2] = GetModifiers(new[] { C_checkboxLeftClick, C_checkboxRightClick, C_checkboxCenterClick });
+				}
+				else
+				{
+					int Click = CheckedIndex(C_radiobuttonLeftClick, C_radiobuttonRightClick, C_radiobuttonCenterClick, C_radiobuttonLeftDoubleClick, C_radiobuttonRightDoubleClick, C_radiobuttonCenterDoubleClick);
+					Setting[2] = (byte)(Click == -1 ? 0 : 1 << (Click % 3));
+					Setting[3] = (byte)(Click >= 3 ? 1 : 0);
+				}
+				Setting[4] = (byte)C_numericupdownLengthOfClick.Value;
+				Setting[5] = (byte)(C_radiobuttonUntillRelease.Checked ? 1 : 0);
+				Setting[6] = (byte)C_numericupdownLengthOfInterval.Value;
+				break;
+
+			case 2:  // PM
+				Setting[1] = (byte)Math.Max(CheckedIndex(PM_radiobuttonUp, PM_radiobuttonUpperRight, PM_radiobuttonRight, PM_radiobuttonLowerRight, PM_radiobuttonDown, PM_radiobuttonLowerLeft, PM_radiobuttonLeft, PM_radiobuttonUpperLeft), 0);
+				SetWord(Setting, 2, PM_SpeedIndex);
+				Setting[4] = (byte)(PM_checkboxAccelerated.Checked ? 1 : 0);
+				SetWord(Setting, 5, PM_AccelerationIndex);
+				Setting[7] = (byte)(PM_radiobuttonSetNumber.Checked ? 1 : 0);
+				SetWord(Setting, 8, (int)PM_numericupdownNumberOfRepeats.Value);
+				break;
+
+			case 3:  // WR
+				Setting[1] = (byte)(WR_radiobuttonBackward.Checked ? 1 : 0);
+				SetWord(Setting, 2, WR_SpeedIndex);
+				Setting[4] = (byte)(WR_checkboxAccelerated.Checked ? 1 : 0);
+				SetWord(Setting, 5, WR_AccelerationIndex);
+				Setting[7] = (byte)(WR_radiobuttonSetNumber.Checked ? 1 : 0);
+				SetWord(Setting, 8, (int)WR_numericupdownNumberOfRepeats.Value);
+				break;
+
+			case 4:  // MPC
+				Setting[1] = GetModifiers(MPC_Modifiers);
+				int ModifierClick = CheckedIndex(MPC_radiobuttonLeftClick, MPC_radiobuttonRightClick, MPC_radiobuttonCenterClick, MPC_radiobuttonLeftDoubleClick, MPC_radiobuttonRightDoubleClick, MPC_radiobuttonCenterDoubleClick);
+				Setting[2] = (byte)(ModifierClick == -1 ? 0 : 1 << (ModifierClick % 3));
+				Setting[3] = (byte)(ModifierClick >= 3 ? 1 : 0);
+				Setting[4] = (byte)MPC_numericupdownLengthOfClick.Value;
+				Setting[5] = (byte)(MPC_radiobuttonUntillRelease.Checked ? 1 : 0);
+				Setting[6] = (byte)MPC_numericupdownLengthOfInterval.Value;
+				break;
+
+			case 5:  // CKO
+				GetKeyOutput(Setting, 1, new[] { CKO_radiobuttonNoModifiers, CKO_radiobuttonWithModifiers, CKO_radiobuttonOnlyModifiers }, CKO_Modifiers, CKO_listboxKeys);
+				SetWord(Setting, 4, CKO_SpeedIndex);
+				Setting[6] = (byte)(CKO_checkboxAccelerated.Checked ? 1 : 0);
+				SetWord(Setting, 7, CKO_AccelerationIndex);
+				Setting[9] = (byte)(CKO_radiobuttonSetNumber.Checked ? 1 : 0);
+				SetWord(Setting, 10, (int)CKO_numericupdownNumberOfRepeats.Value);
+				break;
+
+			case 6:  // CC
+				int ContinuousClick = CheckedIndex(CC_radiobuttonLeftClick, CC_radiobuttonRightClick, CC_radiobuttonCenterClick);
+				Setting[1] = (byte)(ContinuousClick == -1 ? 0 : 1 << ContinuousClick);
+				SetWord(Setting, 2, CC_SpeedIndex);
+				Setting[4] = (byte)(CC_checkboxAccelerated.Checked ? 1 : 0);
+				SetWord(Setting, 5, CC_AccelerationIndex);
+				Setting[7] = (byte)(CC_radiobuttonSetNumber.Checked ? 1 : 0);
+				SetWord(Setting, 8, (int)CC_numericupdownNumberOfRepeats.Value);
+				break;
+
+			case 7:  // OAC
+				Setting[1] = (byte)(OAC_checkboxPushed.Checked ? 1 : 0);
+				if (OAC_checkboxPushed.Checked) GetKeyOutput(Setting, 2, new[] { OAC_radiobuttonNoModifiersPushed, OAC_radiobuttonWithModifiersPushed, OAC_radiobuttonOnlyModifiersPushed }, OAC_ModifiersPushed, OAC_listboxKeysPushed);
+				Setting[5] = (byte)(OAC_checkboxReleased.Checked ? 1 : 0);
+				if (OAC_checkboxReleased.Checked) GetKeyOutput(Setting, 6, new[] { OAC_radiobuttonNoModifiersReleased, OAC_radiobuttonWithModifiersReleased, OAC_radiobuttonOnlyModifiersReleased }, OAC_ModifiersReleased, OAC_listboxKeysReleased);
+				break;
+
+			case 8:  // PSKO
+				Setting[1] = (byte)PSKO_NumberOfOutput;
+				Setting[2] = (byte)(PSKO_radiobuttonSeries.Checked ? 1 : 0);
+				Setting[3] = (byte)(PSKO_radiobuttonSetNumber.Checked ? 1 : 0);
+				SetWord(Setting, 4, (int)PSKO_numericupdownNumberOfRepeats.Value);
+				SetWord(Setting, 6, (int)PSKO_numericupdownOnTime.Value);
+				SetWord(Setting, 8, (int)PSKO_numericupdownIntervalTime.Value);
+				for (int OutputSerial = 0; OutputSerial < PSKO_NumberOfOutput; OutputSerial++)
+				{
+					Setting[10 + OutputSerial] = (byte)PSKO_NumberOfKeys[OutputSerial];
+					for (int KeySerial = 0; KeySerial <= 6; KeySerial++)
+					{
+						Setting[20 + OutputSerial * 7 + KeySerial] = PSKO_KeyData[OutputSerial, KeySerial];
+					}
+				}
+				break;
+		}
+		return Setting;
+	}
+
+	private void buttonProgramFootSwitch_Click(object sender, EventArgs e)
+	{
+		byte[] Setting = GetSetting();
+
+		try
+		{
+			Module1.WriteSetting(PedalNo, Setting);
+		}
+		catch (Exception Error)
+		{
+			MessageBox.Show("フットスイッチに書き込むことができませんでした。\r\n" + Error.Message, "ELNEBEX FootSwitch", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			return;
+		}
+
+		WriteLog("Program button on Advanced setting for Pedal " + PedalNo.ToString() + " was clicked and mode " + Setting[0].ToString() + " was written.");
+
+		this.Close();
+	}
+	#endregion
+
 }

@@ -3,6 +3,8 @@ using System.Text;
 using System.Windows.Forms;
 using System.IO;
 using System.Media;
+using System.Drawing;
+using HidSharp;
 
 
 
@@ -238,6 +240,396 @@ public partial class formMain : Form
         Application.Exit();
     }
 
+
+    private static readonly Color ColorOfSelected = Color.FromArgb(128, 255, 128);
+    private static readonly Color ColorOfPressed = Color.FromArgb(255, 160, 160);
+
+    private HidDevice[] FootSwitches = new HidDevice[0];
+
+    private Label[] PedalNames { get { return new Label[] { labelPedal0Name, labelPedal1Name, labelPedal2Name, labelPedal3Name, labelPedal4Name }; } }
+    private TextBox[] PedalContents { get { return new TextBox[] { textboxPedal0Contents, textboxPedal1Contents, textboxPedal2Contents, textboxPedal3Contents, textboxPedal4Contents }; } }
+    private Button[] PedalStandardButtons { get { return new Button[] { buttonSetPedal0Standard, buttonSetPedal1Standard, buttonSetPedal2Standard, buttonSetPedal3Standard, buttonSetPedal4Standard }; } }
+    private Button[] PedalAdvancedButtons { get { return new Button[] { buttonSetPedal0Advanced, buttonSetPedal1Advanced, buttonSetPedal2Advanced, buttonSetPedal3Advanced, buttonSetPedal4Advanced }; } }
+    private Button[] SetButtons { get { return new Button[] { buttonSet1, buttonSet2, buttonSet3, buttonSet4, buttonSet5 }; } }
+    private ToolStripMenuItem[] SetPedalMenuItems { get { return new ToolStripMenuItem[] { SetPedal0ToolStripMenuItem, SetPedal1ToolStripMenuItem, SetPedal2ToolStripMenuItem, SetPedal3ToolStripMenuItem, SetPedal4ToolStripMenuItem }; } }
+    private ToolStripMenuItem[] OnPedalMenuItems { get { return new ToolStripMenuItem[] { OnPedal0ToolStripMenuItem, OnPedal1ToolStripMenuItem, OnPedal2ToolStripMenuItem, OnPedal3ToolStripMenuItem, OnPedal4ToolStripMenuItem }; } }
+
+    private ref formStandardSettingC StandardSetting(int PedalNo)
+    {
+        switch (PedalNo)
+        {
+            case 0: return ref formStandardSetting0;
+            case 1: return ref formStandardSetting1;
+            case 2: return ref formStandardSetting2;
+            case 3: return ref formStandardSetting3;
+            default: return ref formStandardSetting4;
+        }
+    }
+
+    private ref bool StandardSettingExisting(int PedalNo)
+    {
+        switch (PedalNo)
+        {
+            case 0: return ref StandardSettingExisting0;
+            case 1: return ref StandardSettingExisting1;
+            case 2: return ref StandardSettingExisting2;
+            case 3: return ref StandardSettingExisting3;
+            default: return ref StandardSettingExisting4;
+        }
+    }
+
+    private ref formAdvancedSettingC AdvancedSetting(int PedalNo)
+    {
+        switch (PedalNo)
+        {
+            case 0: return ref formAdvancedSetting0;
+            case 1: return ref formAdvancedSetting1;
+            case 2: return ref formAdvancedSetting2;
+            case 3: return ref formAdvancedSetting3;
+            default: return ref formAdvancedSetting4;
+        }
+    }
+
+    private static ref bool AdvancedSettingExisting(int PedalNo)
+    {
+        switch (PedalNo)
+        {
+            case 0: return ref Module1.AdvancedSettingExisting0;
+            case 1: return ref Module1.AdvancedSettingExisting1;
+            case 2: return ref Module1.AdvancedSettingExisting2;
+            case 3: return ref Module1.AdvancedSettingExisting3;
+            default: return ref Module1.AdvancedSettingExisting4;
+        }
+    }
+
+    private void formMain_Load(object sender, EventArgs e)
+    {
+        InitializeControls();
+        richtextboxMessage.Text = "フットスイッチをパソコンのUSBポートに接続して、[Search for Foot Switch(es)]ボタンをクリックして下さい。";
+
+        WriteLog("formMain was loaded.");
+    }
+
+    private void buttonSearch_Click(object sender, EventArgs e)
+    {
+        CloseSettingForms();
+        timerCheckPedal.Enabled = false;
+        Module1.CloseFootSwitch();
+        TryingFunctions = false;
+        InitializeControls();
+
+        listboxFootSwitches.Items.Clear();
+        FootSwitches = Module1.SearchFootSwitches();
+        foreach (HidDevice FootSwitch in FootSwitches)
+        {
+            listboxFootSwitches.Items.Add(FootSwitch.GetProductName() + "  S/N: " + FootSwitch.GetSerialNumber());
+        }
+
+        if (FootSwitches.Length > 0)
+        {
+            listboxFootSwitches.Enabled = true;
+            richtextboxMessage.Text = FootSwitches.Length.ToString() + "台のフットスイッチが見つかりました。\r\n設定するフットスイッチをリストから選んで下さい。";
+        }
+        else
+        {
+            richtextboxMessage.Text = "フットスイッチが見つかりませんでした。\r\nフットスイッチが接続されていることを確かめて、もう一度[Search for Foot Switch(es)]ボタンをクリックして下さい。";
+        }
+
+        WriteLog("Search button was clicked and " + FootSwitches.Length.ToString() + " foot switch(es) were found.");
+    }
+
+    private void listboxFootSwitches_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        int Index = listboxFootSwitches.SelectedIndex;
+        if (Index == -1) return;
+
+        CloseSettingForms();
+        timerCheckPedal.Enabled = false;
+        TimerIsProhibited = true;
+        try
+        {
+            Module1.OpenFootSwitch(FootSwitches[Index]);
+            Module1.GetInfo();
+            Module1.ReadSettings();
+        }
+        catch (Exception Error)
+        {
+            LoseFootSwitch("フットスイッチと通信できませんでした。", Error);
+            return;
+        }
+        finally
+        {
+            TimerIsProhibited = false;
+        }
+
+        ShowPedals();
+        richtextboxMessage.Text = "ペダルの[Standard Setting]または[Advanced Setting]ボタンで、設定を変更することができます。\r\nペダルを踏むと、そのペダルの名称と内容の色が変わります。";
+        timerCheckPedal.Enabled = true;
+
+        WriteLog("Foot switch " + Index.ToString() + " was selected. Firmware Version: " + Module1.FirmwareVersion + ", Set " + (Module1.ActiveSet + 1).ToString());
+    }
+
+    /// <summary>
+    /// Shows the pedals of the active set from Module1's bytes and turns on what they need. The
+    /// Set buttons and the initial-state menu need a switch, so they stay off while trying.
+    /// </summary>
+    private void ShowPedals()
+    {
+        for (int PedalNo = 0; PedalNo < Module1.NumberOfPedals; PedalNo++)
+        {
+            PedalNames[PedalNo].Enabled = true;
+            PedalNames[PedalNo].Text = Module1.GetPedalName(PedalNo);
+            PedalContents[PedalNo].Enabled = true;
+            PedalStandardButtons[PedalNo].Enabled = true;
+            PedalStandardButtons[PedalNo].Text = "Standard Setting";
+            PedalAdvancedButtons[PedalNo].Enabled = true;
+            PedalAdvancedButtons[PedalNo].Text = "Advanced Setting";
+            SetPedalMenuItems[PedalNo].Enabled = true;
+            OnPedalMenuItems[PedalNo].Enabled = true;
+            ShowPedalContents(PedalNo);
+        }
+        ReadSettingToolStripMenuItem.Enabled = true;
+        SaveSettingToolStripMenuItem.Enabled = true;
+
+        if (TryingFunctions) return;
+
+        labelFirmwareVersion.Enabled = true;
+        labelFirmwareVersion.Text = "Firmware Version: " + Module1.FirmwareVersion;
+        for (int SetNo = 0; SetNo < SetButtons.Length; SetNo++)
+        {
+            SetButtons[SetNo].Enabled = true;
+            if (SetNo == Module1.ActiveSet)
+            {
+                SetButtons[SetNo].BackColor = ColorOfSelected;
+            }
+            else
+            {
+                SetButtons[SetNo].ResetBackColor();
+                SetButtons[SetNo].UseVisualStyleBackColor = true;
+            }
+        }
+        InitialStateToolStripMenuItem.Enabled = true;
+    }
+
+    /// <summary>
+    /// The text of the pedal's setting, and the colour of the button whose form can show it.
+    /// </summary>
+    private void ShowPedalContents(int PedalNo)
+    {
+        byte[] Setting = Module1.PedalSetting[PedalNo];
+        PedalContents[PedalNo].Text = Module1.GetSettingText(Setting);
+
+        Button Coloured = formStandardSettingC.IsWithinStandard(Setting) ? PedalStandardButtons[PedalNo] : PedalAdvancedButtons[PedalNo];
+        Button Reset = Coloured == PedalStandardButtons[PedalNo] ? PedalAdvancedButtons[PedalNo] : PedalStandardButtons[PedalNo];
+        Coloured.BackColor = ColorOfSelected;
+        Reset.ResetBackColor();
+        Reset.UseVisualStyleBackColor = true;
+    }
+
+    /// <summary>
+    /// The switch did not answer: back to the no-device state, with the reason in the message box.
+    /// </summary>
+    private void LoseFootSwitch(string Message, Exception Error)
+    {
+        timerCheckPedal.Enabled = false;
+        CloseSettingForms();
+        Module1.CloseFootSwitch();
+        InitializeControls();
+        listboxFootSwitches.Enabled = listboxFootSwitches.Items.Count > 0;
+        richtextboxMessage.Text = Message + "\r\nフットスイッチの接続を確かめて、[Search for Foot Switch(es)]ボタンをクリックして下さい。";
+
+        WriteLog("The foot switch was lost: " + Error.Message);
+    }
+
+    private void timerCheckPedal_Tick(object sender, EventArgs e)
+    {
+        if (TimerIsProhibited) return;
+
+        int PressedPedals;
+        try
+        {
+            PressedPedals = Module1.ReadPedals();
+        }
+        catch (Exception Error)
+        {
+            LoseFootSwitch("フットスイッチが応答しなくなりました。", Error);
+            return;
+        }
+
+        for (int PedalNo = 0; PedalNo < Module1.NumberOfPedals; PedalNo++)
+        {
+            if ((PressedPedals & (1 << PedalNo)) != 0)
+            {
+                PedalNames[PedalNo].BackColor = ColorOfPressed;
+                PedalContents[PedalNo].BackColor = ColorOfPressed;
+            }
+            else
+            {
+                PedalNames[PedalNo].ResetBackColor();
+                PedalContents[PedalNo].ResetBackColor();
+            }
+        }
+    }
+
+    private void buttonSet_Click(object sender, EventArgs e)
+    {
+        int SetNo = Array.IndexOf(SetButtons, sender);
+
+        CloseSettingForms();
+        TimerIsProhibited = true;
+        try
+        {
+            Module1.SelectSet(SetNo);
+            Module1.ReadSettings();
+        }
+        catch (Exception Error)
+        {
+            LoseFootSwitch("セットを切り換えることができませんでした。", Error);
+            return;
+        }
+        finally
+        {
+            TimerIsProhibited = false;
+        }
+        ShowPedals();
+
+        WriteLog("Set " + (SetNo + 1).ToString() + " button was clicked.");
+    }
+
+    private void InitialStateToolStripMenuItem_Click(object sender, EventArgs e)
+    {
+        if (MessageBox.Show("フットスイッチを初期状態に戻します。\r\n全てのセットの全てのペダルの設定が消えます。よろしいですか?",
+            "ELNEBEX FootSwitch", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+        {
+            return;
+        }
+
+        CloseSettingForms();
+        TimerIsProhibited = true;
+        try
+        {
+            Module1.InitialState();
+            Module1.ReadSettings();
+        }
+        catch (Exception Error)
+        {
+            LoseFootSwitch("フットスイッチを初期状態に戻すことができませんでした。", Error);
+            return;
+        }
+        finally
+        {
+            TimerIsProhibited = false;
+        }
+        ShowPedals();
+
+        WriteLog("The foot switch was returned to the initial state.");
+    }
+
+    private void buttonSetPedalStandard_Click(object sender, EventArgs e)
+    {
+        int PedalNo = Array.IndexOf(PedalStandardButtons, sender);
+
+        if (StandardSettingExisting(PedalNo))
+        {
+            StandardSetting(PedalNo).Activate();
+            return;
+        }
+
+        Module1.SelectedPedalNo = PedalNo;
+        formStandardSettingC Form = new formStandardSettingC();
+        StandardSetting(PedalNo) = Form;
+        StandardSettingExisting(PedalNo) = true;
+        Form.FormClosed += (FormSender, FormEventArgs) =>
+        {
+            if (StandardSetting(PedalNo) != Form) return;
+            StandardSettingExisting(PedalNo) = false;
+            ShowPedalContents(PedalNo);
+        };
+        Form.Show();
+
+        WriteLog("Standard setting for Pedal " + PedalNo.ToString() + " was opened.");
+    }
+
+    private void buttonSetPedalAdvanced_Click(object sender, EventArgs e)
+    {
+        OpenAdvancedSetting(Array.IndexOf(PedalAdvancedButtons, sender));
+    }
+
+    /// <summary>
+    /// The advanced form hides on Cancel and closes after Program; either way its flag is cleared.
+    /// </summary>
+    private void OpenAdvancedSetting(int PedalNo)
+    {
+        if (AdvancedSettingExisting(PedalNo))
+        {
+            AdvancedSetting(PedalNo).Activate();
+            return;
+        }
+
+        Module1.SelectedPedalNo = PedalNo;
+        formAdvancedSettingC Form = new formAdvancedSettingC();
+        AdvancedSetting(PedalNo) = Form;
+        AdvancedSettingExisting(PedalNo) = true;
+        EventHandler Gone = (FormSender, FormEventArgs) =>
+        {
+            if (Form.Visible || AdvancedSetting(PedalNo) != Form || !AdvancedSettingExisting(PedalNo)) return;
+            AdvancedSettingExisting(PedalNo) = false;
+            ShowPedalContents(PedalNo);
+        };
+        Form.VisibleChanged += Gone;
+        Form.FormClosed += (FormSender, FormEventArgs) => Gone(FormSender, FormEventArgs);
+        Form.Show();
+
+        WriteLog("Advanced setting for Pedal " + PedalNo.ToString() + " was opened.");
+    }
+
+    private void OnPedalToolStripMenuItem_Click(object sender, EventArgs e)
+    {
+        int PedalNo = Array.IndexOf(OnPedalMenuItems, sender);
+
+        saveFileDialog1.Filter = "テキストファイル (*.txt)|*.txt|すべてのファイル (*.*)|*.*";
+        saveFileDialog1.FileName = Module1.GetPedalName(PedalNo) + ".txt";
+        if (saveFileDialog1.ShowDialog() != DialogResult.OK) return;
+
+        Module1.SaveSettingFile(saveFileDialog1.FileName, Module1.PedalSetting[PedalNo]);
+
+        WriteLog("The setting of Pedal " + PedalNo.ToString() + " was saved to a file.");
+    }
+
+    private void SetPedalToolStripMenuItem_Click(object sender, EventArgs e)
+    {
+        int PedalNo = Array.IndexOf(SetPedalMenuItems, sender);
+
+        openFileDialog1.Filter = "テキストファイル (*.txt)|*.txt|すべてのファイル (*.*)|*.*";
+        openFileDialog1.FileName = "";
+        if (openFileDialog1.ShowDialog() != DialogResult.OK) return;
+
+        if (!Module1.ReadSettingFile(openFileDialog1.FileName))
+        {
+            MessageBox.Show("このファイルは、フットスイッチFS2のペダルの設定ファイルではありません。", "ELNEBEX FootSwitch", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            return;
+        }
+
+        // An open advanced form of this pedal shows the pedal's setting; the file's needs a new one.
+        if (AdvancedSettingExisting(PedalNo)) AdvancedSetting(PedalNo).Close();
+        Module1.SettingByTextFile = true;
+        OpenAdvancedSetting(PedalNo);
+
+        WriteLog("A setting was read from a file for Pedal " + PedalNo.ToString() + ".");
+    }
+
+    private void TryFunctionsToolStripMenuItem_Click(object sender, EventArgs e)
+    {
+        CloseSettingForms();
+        timerCheckPedal.Enabled = false;
+        Module1.StartTrial();
+        TryingFunctions = true;
+        InitializeControls();
+        ShowPedals();
+        richtextboxMessage.Text = "フットスイッチを接続せずに、機能を体験しています。\r\n設定はフットスイッチには書き込まれません。フットスイッチを使う時は[Search for Foot Switch(es)]ボタンをクリックして下さい。";
+
+        WriteLog("Trying functions without a foot switch.");
+    }
 
     /// <summary>
     /// Logging happens only while Module1.DebugLogNeeded is true. Each call opens, appends to and

@@ -559,6 +559,135 @@ public partial class formStandardSettingC : System.Windows.Forms.Form
 		}
 	}
 
+	/// <summary>
+	/// The list rows are the common keys: a to z, 1 to 0, Enter to the arrows (usages 4 to 82),
+	/// and the Japanese keys (usages 135 to 139).
+	/// </summary>
+	private static int[] MakeIndexToUsageID()
+	{
+		int[] UsageIDs = new int[79 + 5];
+		for (int Index = 0; Index < 79; Index++) UsageIDs[Index] = 4 + Index;
+		for (int Index = 0; Index < 5; Index++) UsageIDs[79 + Index] = 135 + Index;
+		return UsageIDs;
+	}
+
+	// マウスのクリックは、詳細設定のClickタブの初期値と同じ長さ
+	private const byte LengthOfClick = 15;
+	private const byte LengthOfInterval = 15;
+
+	/// <summary>
+	/// True when the setting is one that this form writes: a key of the list with left modifiers
+	/// only, or one button's click, or the left button's double click.
+	/// </summary>
+	public static bool IsWithinStandard(byte[] Setting)
+	{
+		for (int Index = 7; Index < Module1.SettingLength; Index++)
+		{
+			if (Setting[Index] != 0) return false;
+		}
+		bool KeyInList = Array.IndexOf(MakeIndexToUsageID(), (int)Setting[3]) != -1;
+		bool LeftModifiers = Setting[2] != 0 && (Setting[2] & 0xF0) == 0;
+		switch (Setting[0])
+		{
+			case 0:
+				if (Setting[4] != 0 || Setting[5] != 0 || Setting[6] != 0) return false;
+				if (Setting[1] == 0) return Setting[2] == 0 && KeyInList;
+				if (Setting[1] == 1) return LeftModifiers && KeyInList;
+				if (Setting[1] == 2) return LeftModifiers && Setting[3] == 0;
+				return false;
+			case 1:
+				if (Setting[1] != 0 || Setting[4] != LengthOfClick || Setting[5] != 0 || Setting[6] != LengthOfInterval) return false;
+				if (Setting[3] == 0) return Setting[2] == 1 || Setting[2] == 2 || Setting[2] == 4;
+				return Setting[3] == 1 && Setting[2] == 1;
+			default:
+				return false;
+		}
+	}
+
+	private void formStandardSettingC_Load(object sender, System.EventArgs e)
+	{
+		PedalNo = Module1.SelectedPedalNo;
+		this.Text = Module1.GetPedalName(PedalNo) + " - Standard Setting";
+
+		this.IndexToUsageID = MakeIndexToUsageID();
+		foreach (int UsageID in this.IndexToUsageID)
+		{
+			listboxKeys.Items.Add(Module1.GetKeyName(UsageID));
+		}
+
+		byte[] Setting = Module1.PedalSetting[PedalNo];
+		WithinStandard = IsWithinStandard(Setting);
+		if (WithinStandard && Setting[0] == 0)
+		{
+			tabcontrolOutputMode.SelectedIndex = 0;
+			checkboxCtrl.Checked = (Setting[2] & 1) != 0;
+			checkboxShift.Checked = (Setting[2] & 2) != 0;
+			checkboxAlt.Checked = (Setting[2] & 4) != 0;
+			checkboxWindowsKey.Checked = (Setting[2] & 8) != 0;
+			if (Setting[1] == 0) radiobuttonNoModifiers.Checked = true;
+			else if (Setting[1] == 1) radiobuttonWithModifiers.Checked = true;
+			else radiobuttonOnlyModifiers.Checked = true;
+			if (Setting[1] != 2) listboxKeys.SelectedIndex = Array.IndexOf(this.IndexToUsageID, (int)Setting[3]);
+		}
+		else if (WithinStandard)
+		{
+			tabcontrolOutputMode.SelectedIndex = 1;
+			if (Setting[3] == 1) radiobuttonDoubleClick.Checked = true;
+			else if (Setting[2] == 1) radiobuttonLeftClick.Checked = true;
+			else if (Setting[2] == 2) radiobuttonRightClick.Checked = true;
+			else radiobuttonCenterClick.Checked = true;
+		}
+		this.Change_buttonProgramFootSwitch_Enabled();
+
+		WriteLog("Standard setting for Pedal " + PedalNo.ToString() + " was loaded.");
+	}
+
+	private void buttonProgramFootSwitch_Click(object sender, System.EventArgs e)
+	{
+		byte[] Setting = new byte[Module1.SettingLength];
+
+		if (tabcontrolOutputMode.SelectedIndex == 0)
+		{
+			// Key Output: 選択, 左のモディファイア, usage ID
+			Setting[0] = 0;
+			if (radiobuttonWithModifiers.Checked) Setting[1] = 1;
+			else if (radiobuttonOnlyModifiers.Checked) Setting[1] = 2;
+			if (Setting[1] != 0)
+			{
+				if (checkboxCtrl.Checked) Setting[2] |= 1;
+				if (checkboxShift.Checked) Setting[2] |= 2;
+				if (checkboxAlt.Checked) Setting[2] |= 4;
+				if (checkboxWindowsKey.Checked) Setting[2] |= 8;
+			}
+			if (Setting[1] != 2) Setting[3] = (byte)this.IndexToUsageID[listboxKeys.SelectedIndex];
+		}
+		else
+		{
+			// Click: ボタン1つ、ダブルクリックは左ボタン
+			Setting[0] = 1;
+			if (radiobuttonRightClick.Checked) Setting[2] = 2;
+			else if (radiobuttonCenterClick.Checked) Setting[2] = 4;
+			else Setting[2] = 1;
+			Setting[3] = (byte)(radiobuttonDoubleClick.Checked ? 1 : 0);
+			Setting[4] = LengthOfClick;
+			Setting[6] = LengthOfInterval;
+		}
+
+		try
+		{
+			Module1.WriteSetting(PedalNo, Setting);
+		}
+		catch (Exception Error)
+		{
+			MessageBox.Show("フットスイッチに書き込むことができませんでした。\r\n" + Error.Message, "ELNEBEX FootSwitch", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			return;
+		}
+
+		WriteLog("Program button on Standard setting for Pedal " + PedalNo.ToString() + " was clicked and mode " + Setting[0].ToString() + " was written.");
+
+		this.Close();
+	}
+
 	private void buttonCancel_Click(object sender, System.EventArgs e)
 	{
 		int PedalNo = Module1.SelectedPedalNo;
@@ -587,4 +716,5 @@ public partial class formStandardSettingC : System.Windows.Forms.Form
 	}
 
 	private bool WithinStandard;
+	private int PedalNo;
 }
