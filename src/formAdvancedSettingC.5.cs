@@ -365,8 +365,8 @@ public partial class formAdvancedSettingC : Form
 		double ThousandLog = ThousandLogSpeedIndex ;
 		// Rounds to the nearer integer on the log scale, not the linear one. Truncating
 		// 10^(x/1000) gives the lower neighbour; a slider value of 1500 gives 31.62, so LowerIndex
-		// is 31, and since 1500 is 8.6 above log10(31)×1000 but 13.6 below log10(32)×1000, the
-		// index becomes 31. A tie goes to the upper value.
+		// is 31, and since 1500 is 8.6 above log10(31)×1000 but only 5.1 below log10(32)×1000, the
+		// index becomes 32. A tie goes to the upper value.
 		UInt16 LowerIndex = (UInt16)Math.Pow( 10.0, ThousandLog / 1000.0 ) ;
 		// When LowerIndex is 0, which happens only for slider values below 0, Math.Log10(0) is
 		// negative infinity, so the left side is positive infinity and the upper value 1 is taken.
@@ -379,7 +379,7 @@ public partial class formAdvancedSettingC : Form
 		decimal SpeedIndex = (decimal)PM_SpeedIndex ;
 		// Setting Value raises ValueChanged, which writes the slider value again as the rounded
 		// log of the chosen integer. The slider therefore snaps from the raw drag position to the
-		// position for that integer, for example from 1500 to 1491. Value must lie within the
+		// position for that integer, for example from 1500 to 1505. Value must lie within the
 		// box's Minimum..Maximum range, or an exception is thrown.
 		PM_numericupdownSpeedIndex.Value = SpeedIndex ;
 	}

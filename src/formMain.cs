@@ -570,14 +570,14 @@ public partial class formMain : Form
         formAdvancedSettingC Form = new formAdvancedSettingC();
         AdvancedSetting(PedalNo) = Form;
         AdvancedSettingExisting(PedalNo) = true;
-        EventHandler Gone = (FormSender, FormEventArgs) =>
+        Action Gone = () =>
         {
-            if (Form.Visible || AdvancedSetting(PedalNo) != Form || !AdvancedSettingExisting(PedalNo)) return;
+            if (AdvancedSetting(PedalNo) != Form || !AdvancedSettingExisting(PedalNo)) return;
             AdvancedSettingExisting(PedalNo) = false;
             ShowPedalContents(PedalNo);
         };
-        Form.VisibleChanged += Gone;
-        Form.FormClosed += (FormSender, FormEventArgs) => Gone(FormSender, FormEventArgs);
+        Form.VisibleChanged += (FormSender, FormEventArgs) => { if (!Form.Visible) Gone(); };
+        Form.FormClosed += (FormSender, FormEventArgs) => Gone();
         Form.Show();
 
         WriteLog("Advanced setting for Pedal " + PedalNo.ToString() + " was opened.");

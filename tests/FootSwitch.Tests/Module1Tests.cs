@@ -67,3 +67,26 @@ public class Module1Tests
 		File.Delete(FileName);
 	}
 }
+
+public class ProgramTests
+{
+	[Fact]
+	public void DebugArgumentMakesTheWindowWriteTheLogUntilExit()
+	{
+		File.Delete("FootSwitch.log");
+		System.Windows.Forms.Timer Exit = new System.Windows.Forms.Timer { Interval = 100 };
+		Exit.Tick += (sender, e) =>
+		{
+			Exit.Stop();
+			formMain Main = (formMain)System.Windows.Forms.Application.OpenForms[0];
+			System.Windows.Forms.MenuStrip Menu = (System.Windows.Forms.MenuStrip)Main.MainMenuStrip;
+			((System.Windows.Forms.ToolStripMenuItem)Menu.Items[0]).DropDownItems[0].PerformClick();
+		};
+		Exit.Start();
+
+		Program.Main(new[] { "-debug" });
+
+		Assert.Contains("formMain was loaded.", File.ReadAllText("FootSwitch.log"));
+		Module1.DebugLogNeeded = false;
+	}
+}

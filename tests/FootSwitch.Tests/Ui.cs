@@ -35,12 +35,16 @@ public abstract class UiTest : IDisposable
 
 	protected static T Get<T>(object Owner, string Name)
 	{
-		return (T)Owner.GetType().GetField(Name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(Owner);
+		Type Owning = Owner.GetType();
+		while (Owning.GetField(Name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance) == null) Owning = Owning.BaseType;
+		return (T)Owning.GetField(Name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(Owner);
 	}
 
 	protected static void Call(object Owner, string Name, params object[] Arguments)
 	{
-		Owner.GetType().GetMethod(Name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Owner, Arguments);
+		Type Owning = Owner.GetType();
+		while (Owning.GetMethod(Name, BindingFlags.NonPublic | BindingFlags.Instance) == null) Owning = Owning.BaseType;
+		Owning.GetMethod(Name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Owner, Arguments);
 	}
 
 	protected static void Click(object Owner, string Name)
