@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Windows.Forms;
 using HidSharp;
 
 /// <summary>
@@ -329,11 +330,23 @@ public static class Module1
 		}
 	}
 
-	/// <summary>フットスイッチが開いていればその有効なセットに書き込み、どちらの場合も PedalSetting に入れる。</summary>
-	public static void WriteSetting(int PedalNo, byte[] Setting)
+	/// <summary>
+	/// フットスイッチが開いていればその有効なセットに書き込み、PedalSetting に入れる。
+	/// 書き込めなければメッセージを出して false。
+	/// </summary>
+	public static bool WriteSetting(int PedalNo, byte[] Setting)
 	{
-		if (FootSwitchIsOpen) Exchange(CommandWriteSetting, ActiveSet, PedalNo, Setting);
+		try
+		{
+			if (FootSwitchIsOpen) Exchange(CommandWriteSetting, ActiveSet, PedalNo, Setting);
+		}
+		catch (Exception Error)
+		{
+			MessageBox.Show("フットスイッチに書き込むことができませんでした。\r\n" + Error.Message, "ELNEBEX FootSwitch", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			return false;
+		}
 		Array.Copy(Setting, PedalSetting[PedalNo], SettingLength);
+		return true;
 	}
 
 	/// <summary>踏まれているペダルのビット (ペダルNが踏まれていればビットN)</summary>

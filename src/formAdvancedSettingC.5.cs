@@ -1314,15 +1314,7 @@ public partial class formAdvancedSettingC : Form
 	{
 		byte[] Setting = GetSetting();
 
-		try
-		{
-			Module1.WriteSetting(PedalNo, Setting);
-		}
-		catch (Exception Error)
-		{
-			MessageBox.Show("フットスイッチに書き込むことができませんでした。\r\n" + Error.Message, "ELNEBEX FootSwitch", MessageBoxButtons.OK, MessageBoxIcon.Error);
-			return;
-		}
+		if (!Module1.WriteSetting(PedalNo, Setting)) return;
 
 		WriteLog("Program button on Advanced setting for Pedal " + PedalNo.ToString() + " was clicked and mode " + Setting[0].ToString() + " was written.");
 

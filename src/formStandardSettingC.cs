@@ -673,15 +673,7 @@ public partial class formStandardSettingC : System.Windows.Forms.Form
 			Setting[6] = LengthOfInterval;
 		}
 
-		try
-		{
-			Module1.WriteSetting(PedalNo, Setting);
-		}
-		catch (Exception Error)
-		{
-			MessageBox.Show("フットスイッチに書き込むことができませんでした。\r\n" + Error.Message, "ELNEBEX FootSwitch", MessageBoxButtons.OK, MessageBoxIcon.Error);
-			return;
-		}
+		if (!Module1.WriteSetting(PedalNo, Setting)) return;
 
 		WriteLog("Program button on Standard setting for Pedal " + PedalNo.ToString() + " was clicked and mode " + Setting[0].ToString() + " was written.");
 

@@ -91,4 +91,22 @@ public class StandardSettingTests : UiTest
 		Click(Form, "buttonProgramFootSwitch");
 		Assert.Equal(new byte[] { 0, 2, 8, 0 }, Written(0, 4));
 	}
+
+	[Fact]
+	public void SwitchThatCannotBeWrittenKeepsTheFormAndThePedal()
+	{
+		SelectSwitch(0);
+		Get<Timer>(Main, "timerCheckPedal").Enabled = false;
+		formStandardSettingC Form = OpenStandard(0);
+		Get<RadioButton>(Form, "radiobuttonNoModifiers").Checked = true;
+		Get<ListBox>(Form, "listboxKeys").SelectedIndex = 2;
+		StandIns.FootSwitches[0].Unplugged = true;
+
+		var Messages = Answer(DialogResult.OK, () => Click(Form, "buttonProgramFootSwitch"));
+
+		Assert.Contains("書き込むことができませんでした", Assert.Single(Messages));
+		Assert.True(Form.Visible);
+		Assert.Equal("Key Output\r\n[なし]", PedalText(0));
+		Assert.Equal(0, Module1.PedalSetting[0][3]);
+	}
 }
