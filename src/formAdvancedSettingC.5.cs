@@ -1024,6 +1024,25 @@ public partial class formAdvancedSettingC : Form
 		return (UInt16)(Setting[Index] | (Setting[Index + 1] << 8));
 	}
 
+	/// <summary>速さ (2バイト)、加速あり、加速度 (2バイト)、繰り返し、回数 (2バイト) を Index から表示する。</summary>
+	private static void SetSpeedAndRepeat(byte[] Setting, int Index, NumericUpDown Speed, decimal SpeedDivisor, CheckBox Accelerated, NumericUpDown Acceleration, RadioButton UntilRelease, RadioButton SetNumber, NumericUpDown Repeats)
+	{
+		Speed.Value = GetWord(Setting, Index) / SpeedDivisor;
+		Accelerated.Checked = Setting[Index + 2] != 0;
+		Acceleration.Value = GetWord(Setting, Index + 3);
+		(Setting[Index + 5] == 0 ? UntilRelease : SetNumber).Checked = true;
+		Repeats.Value = GetWord(Setting, Index + 6);
+	}
+
+	private static void GetSpeedAndRepeat(byte[] Setting, int Index, UInt16 SpeedIndex, CheckBox Accelerated, UInt16 AccelerationIndex, RadioButton SetNumber, NumericUpDown Repeats)
+	{
+		SetWord(Setting, Index, SpeedIndex);
+		Setting[Index + 2] = (byte)(Accelerated.Checked ? 1 : 0);
+		SetWord(Setting, Index + 3, AccelerationIndex);
+		Setting[Index + 5] = (byte)(SetNumber.Checked ? 1 : 0);
+		SetWord(Setting, Index + 6, (int)Repeats.Value);
+	}
+
 	/// <summary>ボタン (1 左, 2 右, 4 中央) のクリックとダブルクリックのラジオボタン</summary>
 	private static void SetClick(RadioButton[] Clicks, byte Buttons, byte DoubleClick)
 	{
@@ -1146,20 +1165,12 @@ public partial class formAdvancedSettingC : Form
 
 			case 2:  // PM
 				new[] { PM_radiobuttonUp, PM_radiobuttonUpperRight, PM_radiobuttonRight, PM_radiobuttonLowerRight, PM_radiobuttonDown, PM_radiobuttonLowerLeft, PM_radiobuttonLeft, PM_radiobuttonUpperLeft }[Setting[1] & 7].Checked = true;
-				PM_numericupdownSpeedIndex.Value = GetWord(Setting, 2);
-				PM_checkboxAccelerated.Checked = Setting[4] != 0;
-				PM_numericupdownAccelerationIndex.Value = GetWord(Setting, 5);
-				(Setting[7] == 0 ? PM_radiobuttonUntilRelease : PM_radiobuttonSetNumber).Checked = true;
-				PM_numericupdownNumberOfRepeats.Value = GetWord(Setting, 8);
+				SetSpeedAndRepeat(Setting, 2, PM_numericupdownSpeedIndex, 1, PM_checkboxAccelerated, PM_numericupdownAccelerationIndex, PM_radiobuttonUntilRelease, PM_radiobuttonSetNumber, PM_numericupdownNumberOfRepeats);
 				break;
 
 			case 3:  // WR
 				(Setting[1] == 0 ? WR_radiobuttonForward : WR_radiobuttonBackward).Checked = true;
-				WR_numericupdownSpeedIndex.Value = GetWord(Setting, 2);
-				WR_checkboxAccelerated.Checked = Setting[4] != 0;
-				WR_numericupdownAccelerationIndex.Value = GetWord(Setting, 5);
-				(Setting[7] == 0 ? WR_radiobuttonUntilRelease : WR_radiobuttonSetNumber).Checked = true;
-				WR_numericupdownNumberOfRepeats.Value = GetWord(Setting, 8);
+				SetSpeedAndRepeat(Setting, 2, WR_numericupdownSpeedIndex, 1, WR_checkboxAccelerated, WR_numericupdownAccelerationIndex, WR_radiobuttonUntilRelease, WR_radiobuttonSetNumber, WR_numericupdownNumberOfRepeats);
 				break;
 
 			case 4:  // MPC
@@ -1172,20 +1183,12 @@ public partial class formAdvancedSettingC : Form
 
 			case 5:  // CKO
 				SetKeyOutput(Setting, 1, new[] { CKO_radiobuttonNoModifiers, CKO_radiobuttonWithModifiers, CKO_radiobuttonOnlyModifiers }, CKO_Modifiers, CKO_listboxKeys);
-				CKO_numericupdownSpeedIndexDivided.Value = GetWord(Setting, 4) / 10m;
-				CKO_checkboxAccelerated.Checked = Setting[6] != 0;
-				CKO_numericupdownAccelerationIndex.Value = GetWord(Setting, 7);
-				(Setting[9] == 0 ? CKO_radiobuttonUntilRelease : CKO_radiobuttonSetNumber).Checked = true;
-				CKO_numericupdownNumberOfRepeats.Value = GetWord(Setting, 10);
+				SetSpeedAndRepeat(Setting, 4, CKO_numericupdownSpeedIndexDivided, 10, CKO_checkboxAccelerated, CKO_numericupdownAccelerationIndex, CKO_radiobuttonUntilRelease, CKO_radiobuttonSetNumber, CKO_numericupdownNumberOfRepeats);
 				break;
 
 			case 6:  // CC
 				new[] { CC_radiobuttonLeftClick, CC_radiobuttonRightClick, CC_radiobuttonCenterClick }[Setting[1] == 2 ? 1 : Setting[1] == 4 ? 2 : 0].Checked = true;
-				CC_numericupdownSpeedIndexDivided.Value = GetWord(Setting, 2) / 10m;
-				CC_checkboxAccelerated.Checked = Setting[4] != 0;
-				CC_numericupdownAccelerationIndex.Value = GetWord(Setting, 5);
-				(Setting[7] == 0 ? CC_radiobuttonUntilRelease : CC_radiobuttonSetNumber).Checked = true;
-				CC_numericupdownNumberOfRepeats.Value = GetWord(Setting, 8);
+				SetSpeedAndRepeat(Setting, 2, CC_numericupdownSpeedIndexDivided, 10, CC_checkboxAccelerated, CC_numericupdownAccelerationIndex, CC_radiobuttonUntilRelease, CC_radiobuttonSetNumber, CC_numericupdownNumberOfRepeats);
 				break;
 
 			case 7:  // OAC
@@ -1238,20 +1241,12 @@ public partial class formAdvancedSettingC : Form
 
 			case 2:  // PM
 				Setting[1] = (byte)Math.Max(CheckedIndex(PM_radiobuttonUp, PM_radiobuttonUpperRight, PM_radiobuttonRight, PM_radiobuttonLowerRight, PM_radiobuttonDown, PM_radiobuttonLowerLeft, PM_radiobuttonLeft, PM_radiobuttonUpperLeft), 0);
-				SetWord(Setting, 2, PM_SpeedIndex);
-				Setting[4] = (byte)(PM_checkboxAccelerated.Checked ? 1 : 0);
-				SetWord(Setting, 5, PM_AccelerationIndex);
-				Setting[7] = (byte)(PM_radiobuttonSetNumber.Checked ? 1 : 0);
-				SetWord(Setting, 8, (int)PM_numericupdownNumberOfRepeats.Value);
+				GetSpeedAndRepeat(Setting, 2, PM_SpeedIndex, PM_checkboxAccelerated, PM_AccelerationIndex, PM_radiobuttonSetNumber, PM_numericupdownNumberOfRepeats);
 				break;
 
 			case 3:  // WR
 				Setting[1] = (byte)(WR_radiobuttonBackward.Checked ? 1 : 0);
-				SetWord(Setting, 2, WR_SpeedIndex);
-				Setting[4] = (byte)(WR_checkboxAccelerated.Checked ? 1 : 0);
-				SetWord(Setting, 5, WR_AccelerationIndex);
-				Setting[7] = (byte)(WR_radiobuttonSetNumber.Checked ? 1 : 0);
-				SetWord(Setting, 8, (int)WR_numericupdownNumberOfRepeats.Value);
+				GetSpeedAndRepeat(Setting, 2, WR_SpeedIndex, WR_checkboxAccelerated, WR_AccelerationIndex, WR_radiobuttonSetNumber, WR_numericupdownNumberOfRepeats);
 				break;
 
 			case 4:  // MPC
@@ -1266,21 +1261,13 @@ public partial class formAdvancedSettingC : Form
 
 			case 5:  // CKO
 				GetKeyOutput(Setting, 1, new[] { CKO_radiobuttonNoModifiers, CKO_radiobuttonWithModifiers, CKO_radiobuttonOnlyModifiers }, CKO_Modifiers, CKO_listboxKeys);
-				SetWord(Setting, 4, CKO_SpeedIndex);
-				Setting[6] = (byte)(CKO_checkboxAccelerated.Checked ? 1 : 0);
-				SetWord(Setting, 7, CKO_AccelerationIndex);
-				Setting[9] = (byte)(CKO_radiobuttonSetNumber.Checked ? 1 : 0);
-				SetWord(Setting, 10, (int)CKO_numericupdownNumberOfRepeats.Value);
+				GetSpeedAndRepeat(Setting, 4, CKO_SpeedIndex, CKO_checkboxAccelerated, CKO_AccelerationIndex, CKO_radiobuttonSetNumber, CKO_numericupdownNumberOfRepeats);
 				break;
 
 			case 6:  // CC
 				int ContinuousClick = CheckedIndex(CC_radiobuttonLeftClick, CC_radiobuttonRightClick, CC_radiobuttonCenterClick);
 				Setting[1] = (byte)(ContinuousClick == -1 ? 0 : 1 << ContinuousClick);
-				SetWord(Setting, 2, CC_SpeedIndex);
-				Setting[4] = (byte)(CC_checkboxAccelerated.Checked ? 1 : 0);
-				SetWord(Setting, 5, CC_AccelerationIndex);
-				Setting[7] = (byte)(CC_radiobuttonSetNumber.Checked ? 1 : 0);
-				SetWord(Setting, 8, (int)CC_numericupdownNumberOfRepeats.Value);
+				GetSpeedAndRepeat(Setting, 2, CC_SpeedIndex, CC_checkboxAccelerated, CC_AccelerationIndex, CC_radiobuttonSetNumber, CC_numericupdownNumberOfRepeats);
 				break;
 
 			case 7:  // OAC
