@@ -456,17 +456,19 @@ public partial class formMain : Form
             return;
         }
 
+        Label[] Names = PedalNames;
+        TextBox[] Contents = PedalContents;
         for (int PedalNo = 0; PedalNo < Module1.NumberOfPedals; PedalNo++)
         {
             if ((PressedPedals & (1 << PedalNo)) != 0)
             {
-                PedalNames[PedalNo].BackColor = ColorOfPressed;
-                PedalContents[PedalNo].BackColor = ColorOfPressed;
+                Names[PedalNo].BackColor = ColorOfPressed;
+                Contents[PedalNo].BackColor = ColorOfPressed;
             }
             else
             {
-                PedalNames[PedalNo].ResetBackColor();
-                PedalContents[PedalNo].ResetBackColor();
+                Names[PedalNo].ResetBackColor();
+                Contents[PedalNo].ResetBackColor();
             }
         }
     }
