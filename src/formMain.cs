@@ -345,22 +345,12 @@ public partial class formMain : Form
 
         CloseSettingForms();
         timerCheckPedal.Enabled = false;
-        TimerIsProhibited = true;
-        try
+        if (!ExchangeWithFootSwitch("フットスイッチと通信できませんでした。", () =>
         {
             Module1.OpenFootSwitch(FootSwitches[Index]);
             Module1.GetInfo();
             Module1.ReadSettings();
-        }
-        catch (Exception Error)
-        {
-            LoseFootSwitch("フットスイッチと通信できませんでした。", Error);
-            return;
-        }
-        finally
-        {
-            TimerIsProhibited = false;
-        }
+        })) return;
 
         ShowPedals();
         richtextboxMessage.Text = "ペダルの[Standard Setting]または[Advanced Setting]ボタンで、設定を変更することができます。\r\nペダルを踏むと、そのペダルの名称と内容の色が変わります。";
@@ -441,6 +431,29 @@ public partial class formMain : Form
         WriteLog("The foot switch was lost: " + Error.Message);
     }
 
+    /// <summary>
+    /// Runs an exchange with the switch while the pedal timer keeps off it. When the switch fails,
+    /// the window goes back to its no-device state with the message, and the answer is false.
+    /// </summary>
+    private bool ExchangeWithFootSwitch(string Message, Action Exchange)
+    {
+        TimerIsProhibited = true;
+        try
+        {
+            Exchange();
+            return true;
+        }
+        catch (Exception Error)
+        {
+            LoseFootSwitch(Message, Error);
+            return false;
+        }
+        finally
+        {
+            TimerIsProhibited = false;
+        }
+    }
+
     private void timerCheckPedal_Tick(object sender, EventArgs e)
     {
         if (TimerIsProhibited) return;
@@ -478,21 +491,11 @@ public partial class formMain : Form
         int SetNo = Array.IndexOf(SetButtons, sender);
 
         CloseSettingForms();
-        TimerIsProhibited = true;
-        try
+        if (!ExchangeWithFootSwitch("セットを切り換えることができませんでした。", () =>
         {
             Module1.SelectSet(SetNo);
             Module1.ReadSettings();
-        }
-        catch (Exception Error)
-        {
-            LoseFootSwitch("セットを切り換えることができませんでした。", Error);
-            return;
-        }
-        finally
-        {
-            TimerIsProhibited = false;
-        }
+        })) return;
         ShowPedals();
 
         WriteLog("Set " + (SetNo + 1).ToString() + " button was clicked.");
@@ -507,21 +510,11 @@ public partial class formMain : Form
         }
 
         CloseSettingForms();
-        TimerIsProhibited = true;
-        try
+        if (!ExchangeWithFootSwitch("フットスイッチを初期状態に戻すことができませんでした。", () =>
         {
             Module1.InitialState();
             Module1.ReadSettings();
-        }
-        catch (Exception Error)
-        {
-            LoseFootSwitch("フットスイッチを初期状態に戻すことができませんでした。", Error);
-            return;
-        }
-        finally
-        {
-            TimerIsProhibited = false;
-        }
+        })) return;
         ShowPedals();
 
         WriteLog("The foot switch was returned to the initial state.");
