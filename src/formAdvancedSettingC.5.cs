@@ -977,6 +977,8 @@ public partial class formAdvancedSettingC : Form
 	private CheckBox[] KO_Modifiers { get { return new CheckBox[] { KO_checkboxLeftCtrl, KO_checkboxLeftShift, KO_checkboxLeftAlt, KO_checkboxLeftWindowsKey, KO_checkboxRightCtrl, KO_checkboxRightShift, KO_checkboxRightAlt, KO_checkboxRightWindowsKey }; } }
 	private CheckBox[] MPC_Modifiers { get { return new CheckBox[] { MPC_checkboxLeftCtrl, MPC_checkboxLeftShift, MPC_checkboxLeftAlt, MPC_checkboxLeftWindowsKey, MPC_checkboxRightCtrl, MPC_checkboxRightShift, MPC_checkboxRightAlt, MPC_checkboxRightWindowsKey }; } }
 	private CheckBox[] CKO_Modifiers { get { return new CheckBox[] { CKO_checkboxLeftCtrl, CKO_checkboxLeftShift, CKO_checkboxLeftAlt, CKO_checkboxLeftWindowsKey, CKO_checkboxRightCtrl, CKO_checkboxRightShift, CKO_checkboxRightAlt, CKO_checkboxRightWindowsKey }; } }
+	private RadioButton[] C_Clicks { get { return new RadioButton[] { C_radiobuttonLeftClick, C_radiobuttonRightClick, C_radiobuttonCenterClick, C_radiobuttonLeftDoubleClick, C_radiobuttonRightDoubleClick, C_radiobuttonCenterDoubleClick }; } }
+	private RadioButton[] MPC_Clicks { get { return new RadioButton[] { MPC_radiobuttonLeftClick, MPC_radiobuttonRightClick, MPC_radiobuttonCenterClick, MPC_radiobuttonLeftDoubleClick, MPC_radiobuttonRightDoubleClick, MPC_radiobuttonCenterDoubleClick }; } }
 	private CheckBox[] OAC_ModifiersPushed { get { return new CheckBox[] { OAC_checkboxLeftCtrlPushed, OAC_checkboxLeftShiftPushed, OAC_checkboxLeftAltPushed, OAC_checkboxLeftWindowsKeyPushed, OAC_checkboxRightCtrlPushed, OAC_checkboxRightShiftPushed, OAC_checkboxRightAltPushed, OAC_checkboxRightWindowsKeyPushed }; } }
 	private CheckBox[] OAC_ModifiersReleased { get { return new CheckBox[] { OAC_checkboxLeftCtrlReleased, OAC_checkboxLeftShiftReleased, OAC_checkboxLeftAltReleased, OAC_checkboxLeftWindowsKeyReleased, OAC_checkboxRightCtrlReleased, OAC_checkboxRightShiftReleased, OAC_checkboxRightAltReleased, OAC_checkboxRightWindowsKeyReleased }; } }
 
@@ -1048,6 +1050,29 @@ public partial class formAdvancedSettingC : Form
 	{
 		int ButtonNo = Buttons == 2 ? 1 : Buttons == 4 ? 2 : 0;
 		Clicks[ButtonNo + (DoubleClick != 0 ? 3 : 0)].Checked = true;
+	}
+
+	/// <summary>チェックされたクリックから、ボタン (2バイト目) とダブルクリック (3バイト目)</summary>
+	private static void GetClick(byte[] Setting, RadioButton[] Clicks)
+	{
+		int Click = CheckedIndex(Clicks);
+		Setting[2] = (byte)(Click == -1 ? 0 : 1 << (Click % 3));
+		Setting[3] = (byte)(Click >= 3 ? 1 : 0);
+	}
+
+	/// <summary>クリックの長さ、2番目のクリック (0 1番目と同じ, 1 離すまで)、クリックの間の長さ (4～6バイト目)</summary>
+	private static void SetLengths(byte[] Setting, NumericUpDown LengthOfClick, RadioButton SameAsFirst, RadioButton UntilRelease, NumericUpDown LengthOfInterval)
+	{
+		LengthOfClick.Value = Setting[4];
+		(Setting[5] == 0 ? SameAsFirst : UntilRelease).Checked = true;
+		LengthOfInterval.Value = Setting[6];
+	}
+
+	private static void GetLengths(byte[] Setting, NumericUpDown LengthOfClick, RadioButton UntilRelease, NumericUpDown LengthOfInterval)
+	{
+		Setting[4] = (byte)LengthOfClick.Value;
+		Setting[5] = (byte)(UntilRelease.Checked ? 1 : 0);
+		Setting[6] = (byte)LengthOfInterval.Value;
 	}
 
 	private void formAdvancedSettingC_Load(object sender, EventArgs e)
@@ -1156,11 +1181,9 @@ public partial class formAdvancedSettingC : Form
 				}
 				else
 				{
-					SetClick(new[] { C_radiobuttonLeftClick, C_radiobuttonRightClick, C_radiobuttonCenterClick, C_radiobuttonLeftDoubleClick, C_radiobuttonRightDoubleClick, C_radiobuttonCenterDoubleClick }, Setting[2], Setting[3]);
+					SetClick(C_Clicks, Setting[2], Setting[3]);
 				}
-				C_numericupdownLengthOfClick.Value = Setting[4];
-				(Setting[5] == 0 ? C_radiobuttonSameAsFirst : C_radiobuttonUntillRelease).Checked = true;
-				C_numericupdownLengthOfInterval.Value = Setting[6];
+				SetLengths(Setting, C_numericupdownLengthOfClick, C_radiobuttonSameAsFirst, C_radiobuttonUntillRelease, C_numericupdownLengthOfInterval);
 				break;
 
 			case 2:  // PM
@@ -1175,10 +1198,8 @@ public partial class formAdvancedSettingC : Form
 
 			case 4:  // MPC
 				SetModifiers(MPC_Modifiers, Setting[1]);
-				SetClick(new[] { MPC_radiobuttonLeftClick, MPC_radiobuttonRightClick, MPC_radiobuttonCenterClick, MPC_radiobuttonLeftDoubleClick, MPC_radiobuttonRightDoubleClick, MPC_radiobuttonCenterDoubleClick }, Setting[2], Setting[3]);
-				MPC_numericupdownLengthOfClick.Value = Setting[4];
-				(Setting[5] == 0 ? MPC_radiobuttonSameAsFirst : MPC_radiobuttonUntillRelease).Checked = true;
-				MPC_numericupdownLengthOfInterval.Value = Setting[6];
+				SetClick(MPC_Clicks, Setting[2], Setting[3]);
+				SetLengths(Setting, MPC_numericupdownLengthOfClick, MPC_radiobuttonSameAsFirst, MPC_radiobuttonUntillRelease, MPC_numericupdownLengthOfInterval);
 				break;
 
 			case 5:  // CKO
@@ -1230,13 +1251,9 @@ public partial class formAdvancedSettingC : Form
 				}
 				else
 				{
-					int Click = CheckedIndex(C_radiobuttonLeftClick, C_radiobuttonRightClick, C_radiobuttonCenterClick, C_radiobuttonLeftDoubleClick, C_radiobuttonRightDoubleClick, C_radiobuttonCenterDoubleClick);
-					Setting[2] = (byte)(Click == -1 ? 0 : 1 << (Click % 3));
-					Setting[3] = (byte)(Click >= 3 ? 1 : 0);
+					GetClick(Setting, C_Clicks);
 				}
-				Setting[4] = (byte)C_numericupdownLengthOfClick.Value;
-				Setting[5] = (byte)(C_radiobuttonUntillRelease.Checked ? 1 : 0);
-				Setting[6] = (byte)C_numericupdownLengthOfInterval.Value;
+				GetLengths(Setting, C_numericupdownLengthOfClick, C_radiobuttonUntillRelease, C_numericupdownLengthOfInterval);
 				break;
 
 			case 2:  // PM
@@ -1251,12 +1268,8 @@ public partial class formAdvancedSettingC : Form
 
 			case 4:  // MPC
 				Setting[1] = GetModifiers(MPC_Modifiers);
-				int ModifierClick = CheckedIndex(MPC_radiobuttonLeftClick, MPC_radiobuttonRightClick, MPC_radiobuttonCenterClick, MPC_radiobuttonLeftDoubleClick, MPC_radiobuttonRightDoubleClick, MPC_radiobuttonCenterDoubleClick);
-				Setting[2] = (byte)(ModifierClick == -1 ? 0 : 1 << (ModifierClick % 3));
-				Setting[3] = (byte)(ModifierClick >= 3 ? 1 : 0);
-				Setting[4] = (byte)MPC_numericupdownLengthOfClick.Value;
-				Setting[5] = (byte)(MPC_radiobuttonUntillRelease.Checked ? 1 : 0);
-				Setting[6] = (byte)MPC_numericupdownLengthOfInterval.Value;
+				GetClick(Setting, MPC_Clicks);
+				GetLengths(Setting, MPC_numericupdownLengthOfClick, MPC_radiobuttonUntillRelease, MPC_numericupdownLengthOfInterval);
 				break;
 
 			case 5:  // CKO
