@@ -222,6 +222,7 @@ private void PSKO_buttonInsert_Click(object sender, System.EventArgs e)
             ForwardSerial = OutputSerial - 1;
             PSKO_NumberOfKeysOriginal[OutputSerial] = PSKO_NumberOfKeys[ForwardSerial];
             PSKO_NumberOfKeys[OutputSerial] = PSKO_NumberOfKeysOriginal[OutputSerial];
+            PSKO_SelectedKey[OutputSerial] = PSKO_SelectedKey[ForwardSerial];
             OutputSerial = ForwardSerial;
         } while (this.PSKO_listboxOutput.SelectedIndex < OutputSerial);
     }
@@ -256,6 +257,7 @@ private void PSKO_buttonDelete_Click(object sender, System.EventArgs e)
             int BackwardSerial = OutputSerial + 1;
             PSKO_NumberOfKeysOriginal[OutputSerial] = PSKO_NumberOfKeys[BackwardSerial];
             PSKO_NumberOfKeys[OutputSerial] = PSKO_NumberOfKeysOriginal[OutputSerial];
+            PSKO_SelectedKey[OutputSerial] = PSKO_SelectedKey[BackwardSerial];
             OutputSerial = BackwardSerial;
         } while (OutputSerial < PSKO_NumberOfOutput);
     }
