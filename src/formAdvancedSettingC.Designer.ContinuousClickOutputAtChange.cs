@@ -1,14 +1,15 @@
 using System.Drawing;
 using System.Windows.Forms;
 
-public partial class formAdvancedSettingC
-	: Form
+public partial class formAdvancedSettingC : Form
 {
-
 	/// <summary>
-	/// Scrollbar Maximum 4099 with LargeChange 100 lets users reach only 4000.
+	/// The rest of the Continuous Click tab, the Output at Change tab (変化時に出力), and the start of
+	/// the Plural Key Output tab. Scrollbar Maximum 4099 with LargeChange 100 lets users reach only
+	/// 4000.
 	/// </summary>
-	private void InitializeComponentPart4() {
+	private void InitializeComponentPart4()
+	{
 		CC_radiobuttonUntilRelease.CheckedChanged += new System.EventHandler(this.CC_radiobuttonRepeat_CheckedChanged);
 
 		//CC_numericupdownNumberOfRepeats

@@ -3,12 +3,14 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-public partial class formAdvancedSettingC : System.Windows.Forms.Form {
+public partial class formAdvancedSettingC : Form
+{
 	/// <summary>
-	/// Builds modifier, key-output and click tabs; speed scrollbars top out at 3798-100+1=3699.
+	/// The rest of the Modifier plus Click tab, the Continuous Key Output tab, and the start of the
+	/// Continuous Click tab. Their speed scrollbars top out at 3798 - 100 + 1 = 3699.
 	/// </summary>
 	private void InitializeComponentPart3()
-		{
+	{
 			MPC_radiobuttonUntillRelease.Text = "ペダルを離すまで";
 			MPC_radiobuttonUntillRelease.UseVisualStyleBackColor = true;
 			// 
@@ -891,6 +893,5 @@ public partial class formAdvancedSettingC : System.Windows.Forms.Form {
 			this.CC_radiobuttonUntilRelease.TabStop = true;
 			this.CC_radiobuttonUntilRelease.Text = "Repeat until Release of the Pedal";
 			this.CC_radiobuttonUntilRelease.UseVisualStyleBackColor = true;
-		}
-
+	}
 }

@@ -1,7 +1,8 @@
-partial class formAdvancedSettingC
+public partial class formAdvancedSettingC : System.Windows.Forms.Form
 {
     /// <summary>
-    /// Also resumes layout and ends initialization for every tab's controls.
+    /// The rest of the Plural Key Output tab and the form itself. Also resumes layout and ends
+    /// initialization for every tab's controls.
     /// </summary>
     private void InitializeComponentPart5()
     {

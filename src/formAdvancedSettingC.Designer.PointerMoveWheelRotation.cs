@@ -3,9 +3,11 @@ using System.Drawing;
 using System.Windows.Forms;
 
 public partial class formAdvancedSettingC : Form
-    {
+{
 		/// <summary>
-		/// Log scrollbars reach only 4099 - 100 + 1 = 4000, matching the 10000 maximum.
+		/// The rest of the Click tab, the Mouse Pointer Move and Wheel Rotation tabs, and the start of
+		/// the Modifier plus Click tab. Their log scrollbars reach only 4099 - 100 + 1 = 4000,
+		/// matching the 10000 maximum.
 		/// </summary>
 		private void InitializeComponentPart2()
 		{
@@ -31,7 +33,7 @@ public partial class formAdvancedSettingC : Form
 			this.C_radiobuttonLeftClick.UseVisualStyleBackColor = true;
 
 			//
-			//  トグル2_Poインタ移動
+			// tabpagePointerMove
 			//
 			this.tabpagePointerMove.Controls.Add(this.PM_groupboxRepeat);
 			this.tabpagePointerMove.Controls.Add(this.PM_labelDirection2);
@@ -466,7 +468,7 @@ public partial class formAdvancedSettingC : Form
 
 
 			//
-			//  トグル3_Wheel回転
+			// tabpageWheelRotation
 			//
 			this.tabpageWheelRotation.Controls.Add(this.WR_groupboxRepeat);
 			this.tabpageWheelRotation.Controls.Add(this.WR_labelDirection2);
@@ -823,7 +825,7 @@ public partial class formAdvancedSettingC : Form
 			this.WR_hscrollbarThousandLogSpeedIndex.Scroll += new System.Windows.Forms.ScrollEventHandler(this.WR_hscrollbarThousandLogSpeedIndex_Scroll);
 
 			//
-			//  トグル4_Modifier+Click
+			// tabpageModifierPlusClick
 			//
 			this.tabpageModifierPlusClick.Controls.Add(this.MPC_groupboxLengthOfDoubleClick);
 			this.tabpageModifierPlusClick.Controls.Add(this.MPC_radiobuttonCenterDoubleClick);
@@ -973,4 +975,4 @@ public partial class formAdvancedSettingC : Form
 			this.MPC_radiobuttonUntillRelease.Size = new System.Drawing.Size(111, 17);
 			this.MPC_radiobuttonUntillRelease.TabIndex = 2;
 		}
-    }
+}
