@@ -15,27 +15,12 @@ public partial class formAdvancedSettingC : Form
 		//CC_numericupdownNumberOfRepeats
 		this.CC_numericupdownNumberOfRepeats.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 		this.CC_numericupdownNumberOfRepeats.Location = new System.Drawing.Point(57, 93);
-		int[] temp_Max_29 = new int[4];
-		temp_Max_29[0] = 65535;
-		temp_Max_29[1] = 0;
-		temp_Max_29[2] = 0;
-		temp_Max_29[3] = 0;
-		this.CC_numericupdownNumberOfRepeats.Maximum = new decimal(temp_Max_29);
-		int[] temp_Min_29 = new int[4];
-		temp_Min_29[0] = 1;
-		temp_Min_29[1] = 0;
-		temp_Min_29[2] = 0;
-		temp_Min_29[3] = 0;
-		this.CC_numericupdownNumberOfRepeats.Minimum = new decimal(temp_Min_29);
+		this.CC_numericupdownNumberOfRepeats.Maximum = new decimal(new int[] { 65535, 0, 0, 0 });
+		this.CC_numericupdownNumberOfRepeats.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
 		this.CC_numericupdownNumberOfRepeats.Name = "CC_numericupdownNumberOfRepeats";
 		this.CC_numericupdownNumberOfRepeats.Size = new System.Drawing.Size(129, 23);
 		this.CC_numericupdownNumberOfRepeats.TabIndex = 2;
-		int[] temp_Acceleration_29 = new int[4];
-		temp_Acceleration_29[0] = 1;
-		temp_Acceleration_29[1] = 0;
-		temp_Acceleration_29[2] = 0;
-		temp_Acceleration_29[3] = 0;
-		this.CC_numericupdownNumberOfRepeats.Value = new decimal(temp_Acceleration_29);
+		this.CC_numericupdownNumberOfRepeats.Value = new decimal(new int[] { 1, 0, 0, 0 });
 
 		//CC_radiobuttonSetNumber
 		this.CC_radiobuttonSetNumber.AutoSize = true;
@@ -117,27 +102,12 @@ public partial class formAdvancedSettingC : Form
 		this.CC_numericupdownAccelerationIndex.Enabled = false;
 		this.CC_numericupdownAccelerationIndex.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 		this.CC_numericupdownAccelerationIndex.Location = new System.Drawing.Point(557, 340);
-		int[] temp_Max_30 = new int[4];
-		temp_Max_30[0] = 10000;
-		temp_Max_30[1] = 0;
-		temp_Max_30[2] = 0;
-		temp_Max_30[3] = 0;
-		this.CC_numericupdownAccelerationIndex.Maximum = new decimal(temp_Max_30);
-		int[] temp_Min_30 = new int[4];
-		temp_Min_30[0] = 1;
-		temp_Min_30[1] = 0;
-		temp_Min_30[2] = 0;
-		temp_Min_30[3] = 0;
-		this.CC_numericupdownAccelerationIndex.Minimum = new decimal(temp_Min_30);
+		this.CC_numericupdownAccelerationIndex.Maximum = new decimal(new int[] { 10000, 0, 0, 0 });
+		this.CC_numericupdownAccelerationIndex.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
 		this.CC_numericupdownAccelerationIndex.Name = "CC_numericupdownAccelerationIndex";
 		this.CC_numericupdownAccelerationIndex.Size = new System.Drawing.Size(70, 23);
 		this.CC_numericupdownAccelerationIndex.TabIndex = 8;
-		int[] temp_Acceleration_30 = new int[4];
-		temp_Acceleration_30[0] = 1;
-		temp_Acceleration_30[1] = 0;
-		temp_Acceleration_30[2] = 0;
-		temp_Acceleration_30[3] = 0;
-		this.CC_numericupdownAccelerationIndex.Value = new decimal(temp_Acceleration_30);
+		this.CC_numericupdownAccelerationIndex.Value = new decimal(new int[] { 1, 0, 0, 0 });
 		this.CC_numericupdownAccelerationIndex.ValueChanged += new System.EventHandler(this.CC_numericupdownAccelerationIndex_ValueChanged);
 
 		//CC_labelAcceleration
