@@ -77,9 +77,6 @@ public partial class formAdvancedSettingC : Form
 			// Cleared here so that a later Shown event does not repeat the notice.
 			Module1.SettingByTextFile = false;
 		}
-
-		// Keeps the form reachable until this point, in line with the other handlers.
-		System.GC.KeepAlive(this);
 	}
 
 
@@ -97,7 +94,6 @@ public partial class formAdvancedSettingC : Form
 		// リストボックスで選択したキーの説明を説明欄に表示する
 
 		KO_textboxExplanation.Text = Module1.GetKeyExplanation( KO_listboxKeys.SelectedIndex+1 );
-		System.GC.KeepAlive(this);
 	}
 
 	/// <summary>
@@ -599,7 +595,6 @@ public partial class formAdvancedSettingC : Form
 		// リストボックスで選択したキーの説明を説明欄に表示する
 
 		CKO_textboxExplanation.Text = Module1.GetKeyExplanation( CKO_listboxKeys.SelectedIndex+1 );
-		System.GC.KeepAlive(this);
 	}
 
 	/// <summary>

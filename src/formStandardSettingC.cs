@@ -385,11 +385,6 @@ public partial class formStandardSettingC : System.Windows.Forms.Form
 		textboxExplanation.Text = Module1.GetKeyExplanation(this.IndexToUsageID[listboxKeys.SelectedIndex]);
 
 		this.Change_K_buttonProgramFootSwitch_Enabled();
-
-		// Keeps the form reachable until the listbox handler has finished reading its controls;
-		// removing it changes nothing visible but lets the collector treat the form as dead
-		// earlier.
-		System.GC.KeepAlive(this);
 	}
 
 	/// <summary>
