@@ -282,7 +282,7 @@ private void PSKO_numericupdownIntervalTime_ValueChanged(object sender, System.E
     {
         if (this.PSKO_numericupdownIntervalTime.Value == SpecifiedNumber)
         {
-            MessageBox.Show("間の時間をゼロにすると、出力に変化がない場合はキーボードのキーを押し続けたのと同じになり、出力の頻度は下がります。" + (char)13 + (char)10 + "出力に変化がある場合は高い頻度で出力されます。", "ELNEBEX FootSwitch", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            MessageBox.Show("間の時間をゼロにすると、出力に変化がない場合はキーボードのキーを押し続けたのと同じになり、出力の頻度は下がります。\r\n出力に変化がある場合は高い頻度で出力されます。", "ELNEBEX FootSwitch", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
         }
     }
     else
@@ -315,7 +315,7 @@ private void PSKO_radiobuttonRepeat_CheckedChanged(object sender, System.EventAr
         PSKO_NumberOfKeys[PSKO_SelectedOutput] = NumberOfKeysNew;
         if (PSKO_KeyData[PSKO_SelectedOutput, 1] == 0)
         {
-            MessageBox.Show("(UsageID:0)[なし]の場合、この出力のキーの数は2以上に変更できません。" + (char)13 + (char)10 + "[なし]は何も出力しないのと同じです。", "ELNEBEX FootSwitch", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            MessageBox.Show("(UsageID:0)[なし]の場合、この出力のキーの数は2以上に変更できません。\r\n[なし]は何も出力しないのと同じです。", "ELNEBEX FootSwitch", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             NumberOfKeysNew = 1;
             PSKO_NumberOfKeys[PSKO_SelectedOutput] = 1;
         }
@@ -405,11 +405,11 @@ private void PSKO_listboxKeys_SelectedIndexChanged(object sender, System.EventAr
         int SelectedOutput = PSKO_SelectedOutput;
         if (PSKO_SelectedKey[SelectedOutput] != 1)
         {
-            MessageBox.Show("(UsageID:0)[なし]を選ぶことができるのは、1番目のキー・クリックだけです。" + (char)13 + (char)10 + "[なし]は、何のキーも出力せず、クリックの状態も変化させない、ということです。", "ELNEBEX FootSwitch", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            MessageBox.Show("(UsageID:0)[なし]を選ぶことができるのは、1番目のキー・クリックだけです。\r\n[なし]は、何のキーも出力せず、クリックの状態も変化させない、ということです。", "ELNEBEX FootSwitch", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
         }
         else if (PSKO_NumberOfKeys[SelectedOutput] != 1)
         {
-            MessageBox.Show("(UsageID:0)[なし]を選んだ場合、この出力のキー・クリックの数は1に変更されます。" + (char)13 + (char)10 + "[なし]は、何のキーも出力せず、クリックの状態も変化させない、ということです。", "ELNEBEX FootSwitch", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            MessageBox.Show("(UsageID:0)[なし]を選んだ場合、この出力のキー・クリックの数は1に変更されます。\r\n[なし]は、何のキーも出力せず、クリックの状態も変化させない、ということです。", "ELNEBEX FootSwitch", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             PSKO_NumberOfKeysOriginal[PSKO_SelectedOutput] = 1;
             PSKO_NumberOfKeys[PSKO_SelectedOutput] = 1;
             PSKO_KeyData[PSKO_SelectedOutput, 1] = 0;
@@ -440,7 +440,7 @@ private void PSKO_listboxKeys_SelectedIndexChanged(object sender, System.EventAr
         }
         if (UsageIDAlreadyUsed)
         {
-            MessageBox.Show("同じボタンのクリック関係が既に設定されています。" + (char)13 + (char)10 + "別の出力を選んで下さい。", "ELNEBEX FootSwitch", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            MessageBox.Show("同じボタンのクリック関係が既に設定されています。\r\n別の出力を選んで下さい。", "ELNEBEX FootSwitch", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
         }
         else
         {
