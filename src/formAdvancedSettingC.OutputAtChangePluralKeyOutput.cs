@@ -306,9 +306,6 @@ private void PSKO_radiobuttonRepeat_CheckedChanged(object sender, System.EventAr
 }
     private void PSKO_numericupdownNumberOfKeys_ValueChanged(object sender, System.EventArgs e)
 {
-    int SelectedKey;
-    int KeySerial;
-
     if (!PSKO_Changing)
     {
         int NumberOfKeysNew = (int)this.PSKO_numericupdownNumberOfKeys.Value;
@@ -323,20 +320,17 @@ private void PSKO_radiobuttonRepeat_CheckedChanged(object sender, System.EventAr
         {
             PSKO_SelectedKey[PSKO_SelectedOutput] = NumberOfKeysNew;
         }
-        SelectedKey = PSKO_SelectedOutput;
-        if (NumberOfKeysNew < PSKO_NumberOfKeysOriginal[SelectedKey])
+        if (NumberOfKeysNew < PSKO_NumberOfKeysOriginal[PSKO_SelectedOutput])
         {
-            PSKO_KeyData[SelectedKey, NumberOfKeysNew + 1] = 0;
+            PSKO_KeyData[PSKO_SelectedOutput, NumberOfKeysNew + 1] = 0;
         }
-        else if (PSKO_NumberOfKeysOriginal[SelectedKey] < NumberOfKeysNew)
+        else if (PSKO_NumberOfKeysOriginal[PSKO_SelectedOutput] < NumberOfKeysNew)
         {
-            KeySerial = NumberOfKeysNew;
-            PSKO_KeyData[PSKO_SelectedOutput, KeySerial] = (byte)PSKO_NewKeyNumber[SelectedKey];
-            PSKO_NewKeyNumber[SelectedKey]++;
-            SelectedKey = PSKO_SelectedOutput;
-            if (PSKO_NewKeyNumber[SelectedKey] >= 40)
+            PSKO_KeyData[PSKO_SelectedOutput, NumberOfKeysNew] = (byte)PSKO_NewKeyNumber[PSKO_SelectedOutput];
+            PSKO_NewKeyNumber[PSKO_SelectedOutput]++;
+            if (PSKO_NewKeyNumber[PSKO_SelectedOutput] >= 40)
             {
-                PSKO_NewKeyNumber[SelectedKey] = 30;
+                PSKO_NewKeyNumber[PSKO_SelectedOutput] = 30;
             }
         }
         PSKO_NumberOfKeysOriginal[PSKO_SelectedOutput] = NumberOfKeysNew;
@@ -422,15 +416,15 @@ private void PSKO_listboxKeys_SelectedIndexChanged(object sender, System.EventAr
     else if (this.PSKO_listboxKeys.SelectedIndex > 231)
     {
         bool UsageIDAlreadyUsed = false;
-        for (int SelectedPedalNo = 232; SelectedPedalNo <= 236; SelectedPedalNo += 2)
+        for (int ButtonDownUsageID = 232; ButtonDownUsageID <= 236; ButtonDownUsageID += 2)
         {
-            if (this.PSKO_listboxKeys.SelectedIndex == SelectedPedalNo || this.PSKO_listboxKeys.SelectedIndex == (SelectedPedalNo + 1))
+            if (this.PSKO_listboxKeys.SelectedIndex == ButtonDownUsageID || this.PSKO_listboxKeys.SelectedIndex == (ButtonDownUsageID + 1))
             {
                 for (int KeySerial = 1; KeySerial <= 6; KeySerial++)
                 {
                     if (KeySerial != PSKO_SelectedKey[PSKO_SelectedOutput])
                     {
-                        if (PSKO_KeyData[PSKO_SelectedOutput, KeySerial] == SelectedPedalNo || PSKO_KeyData[PSKO_SelectedOutput, KeySerial] == (SelectedPedalNo + 1))
+                        if (PSKO_KeyData[PSKO_SelectedOutput, KeySerial] == ButtonDownUsageID || PSKO_KeyData[PSKO_SelectedOutput, KeySerial] == (ButtonDownUsageID + 1))
                         {
                             UsageIDAlreadyUsed = true;
                         }
