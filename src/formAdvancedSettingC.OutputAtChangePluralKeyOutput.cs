@@ -268,19 +268,17 @@ private void PSKO_buttonDelete_Click(object sender, System.EventArgs e)
     PSKO_NumberOfKeysOriginal[PSKO_NumberOfOutput] = 1;
     PSKO_NumberOfKeys[PSKO_NumberOfOutput] = 1;
     PSKO_SelectedKey[PSKO_NumberOfOutput] = 1;
-    int SelectedOutputNew = PSKO_NumberOfOutput;
-    if (SelectedOutputNew <= PSKO_SelectedOutput)
+    if (PSKO_NumberOfOutput <= PSKO_SelectedOutput)
     {
-        PSKO_SelectedOutput = SelectedOutputNew - 1;
+        PSKO_SelectedOutput = PSKO_NumberOfOutput - 1;
     }
     this.PSKO_SetControls();
 }
 private void PSKO_numericupdownIntervalTime_ValueChanged(object sender, System.EventArgs e)
 {
-    long SpecifiedNumber = 0;
     if (!PSKO_IntervalTimeIsZeroWhenFormIsLoaded)
     {
-        if (this.PSKO_numericupdownIntervalTime.Value == SpecifiedNumber)
+        if (this.PSKO_numericupdownIntervalTime.Value == 0)
         {
             MessageBox.Show("間の時間をゼロにすると、出力に変化がない場合はキーボードのキーを押し続けたのと同じになり、出力の頻度は下がります。\r\n出力に変化がある場合は高い頻度で出力されます。", "ELNEBEX FootSwitch", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
         }
@@ -396,12 +394,11 @@ private void PSKO_listboxKeys_SelectedIndexChanged(object sender, System.EventAr
     if (PSKO_Changing) return;
     if (this.PSKO_listboxKeys.SelectedIndex == 0)
     {
-        int SelectedOutput = PSKO_SelectedOutput;
-        if (PSKO_SelectedKey[SelectedOutput] != 1)
+        if (PSKO_SelectedKey[PSKO_SelectedOutput] != 1)
         {
             MessageBox.Show("(UsageID:0)[なし]を選ぶことができるのは、1番目のキー・クリックだけです。\r\n[なし]は、何のキーも出力せず、クリックの状態も変化させない、ということです。", "ELNEBEX FootSwitch", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
         }
-        else if (PSKO_NumberOfKeys[SelectedOutput] != 1)
+        else if (PSKO_NumberOfKeys[PSKO_SelectedOutput] != 1)
         {
             MessageBox.Show("(UsageID:0)[なし]を選んだ場合、この出力のキー・クリックの数は1に変更されます。\r\n[なし]は、何のキーも出力せず、クリックの状態も変化させない、ということです。", "ELNEBEX FootSwitch", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             PSKO_NumberOfKeysOriginal[PSKO_SelectedOutput] = 1;
@@ -410,7 +407,7 @@ private void PSKO_listboxKeys_SelectedIndexChanged(object sender, System.EventAr
         }
         else
         {
-            PSKO_KeyData[SelectedOutput, 1] = 0;
+            PSKO_KeyData[PSKO_SelectedOutput, 1] = 0;
         }
     }
     else if (this.PSKO_listboxKeys.SelectedIndex > 231)
@@ -438,14 +435,12 @@ private void PSKO_listboxKeys_SelectedIndexChanged(object sender, System.EventAr
         }
         else
         {
-            int SelectedOutput = PSKO_SelectedOutput;
-            PSKO_KeyData[SelectedOutput, PSKO_SelectedKey[SelectedOutput]] = (byte)this.PSKO_listboxKeys.SelectedIndex;
+            PSKO_KeyData[PSKO_SelectedOutput, PSKO_SelectedKey[PSKO_SelectedOutput]] = (byte)this.PSKO_listboxKeys.SelectedIndex;
         }
     }
     else if (this.PSKO_listboxKeys.SelectedIndex != -1)
     {
-        int SelectedOutput = PSKO_SelectedOutput;
-        PSKO_KeyData[SelectedOutput, PSKO_SelectedKey[SelectedOutput]] = (byte)this.PSKO_listboxKeys.SelectedIndex;
+        PSKO_KeyData[PSKO_SelectedOutput, PSKO_SelectedKey[PSKO_SelectedOutput]] = (byte)this.PSKO_listboxKeys.SelectedIndex;
     }
     this.PSKO_SetControls();
 }
@@ -453,7 +448,6 @@ private void PSKO_SetControls()
 {
     int OutputSerial, KeySerial;
     string KeyOutputString;
-    string StringToken_Plus = " + ";
 
         PSKO_Changing = true;
         this.PSKO_listboxOutput.Items.Clear();
@@ -470,7 +464,7 @@ private void PSKO_SetControls()
             }
             for (KeySerial = 2; KeySerial <= PSKO_NumberOfKeys[OutputSerial]; KeySerial++)
             {
-                KeyOutputString += StringToken_Plus + "[" + Module1.GetKeyName(PSKO_KeyData[OutputSerial, KeySerial]) + "]";
+                KeyOutputString += " + [" + Module1.GetKeyName(PSKO_KeyData[OutputSerial, KeySerial]) + "]";
             }
             this.PSKO_listboxOutput.Items.Add(KeyOutputString);
         }
@@ -503,7 +497,7 @@ private void PSKO_SetControls()
             this.PSKO_radiobuttonSeries.Enabled = true;
         }
         this.PSKO_groupboxContentsOfOutput.Text = (PSKO_SelectedOutput + 1).ToString() + "番目の出力の内容 / 6個までのキー・クリック (とモディファイア)";
-        this.PSKO_numericupdownNumberOfKeys.Value = (decimal)PSKO_NumberOfKeys[PSKO_SelectedOutput];
+        this.PSKO_numericupdownNumberOfKeys.Value = PSKO_NumberOfKeys[PSKO_SelectedOutput];
         if ((PSKO_KeyData[PSKO_SelectedOutput, 0] & 1) != 0)
         {
             this.PSKO_checkboxLeftCtrl.Checked = true;
@@ -645,8 +639,7 @@ private void buttonCancel_Click(object sender, System.EventArgs e)
 {
     this.Hide();
 
-    int SelectedPedalNo = Module1.SelectedPedalNo;
-    WriteLog("Cancel button on Advanced setting for Pedal " + SelectedPedalNo.ToString() + " was clicked and the form is hiding.");
+    WriteLog("Cancel button on Advanced setting for Pedal " + Module1.SelectedPedalNo.ToString() + " was clicked and the form is hiding.");
 }
 private void WriteLog(string LogMessage)
 {

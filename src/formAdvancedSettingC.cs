@@ -372,12 +372,11 @@ public partial class formAdvancedSettingC : Form
 			PM_SpeedIndex = (UInt16)( LowerIndex + 1 ) ;
 		}
 
-		decimal SpeedIndex = (decimal)PM_SpeedIndex ;
 		// Setting Value raises ValueChanged, which writes the slider value again as the rounded
 		// log of the chosen integer. The slider therefore snaps from the raw drag position to the
 		// position for that integer, for example from 1500 to 1505. Value must lie within the
 		// box's Minimum..Maximum range, or an exception is thrown.
-		PM_numericupdownSpeedIndex.Value = SpeedIndex ;
+		PM_numericupdownSpeedIndex.Value = PM_SpeedIndex ;
 	}
 
 	private void PM_numericupdownSpeedIndex_ValueChanged(object sender, EventArgs e) {
@@ -430,8 +429,7 @@ public partial class formAdvancedSettingC : Form
 			PM_AccelerationIndex = (UInt16)( LowerIndex + 1 ) ;
 		}
 
-		decimal AccelerationIndex = (decimal)PM_AccelerationIndex ;
-		PM_numericupdownAccelerationIndex.Value = AccelerationIndex ;
+		PM_numericupdownAccelerationIndex.Value = PM_AccelerationIndex ;
 	}
 
 	private void PM_numericupdownAccelerationIndex_ValueChanged(object sender, EventArgs e) {
@@ -471,8 +469,7 @@ public partial class formAdvancedSettingC : Form
 			WR_SpeedIndex = (UInt16)( LowerIndex + 1 ) ;
 		}
 
-		decimal SpeedIndex = (decimal)WR_SpeedIndex ;
-		WR_numericupdownSpeedIndex.Value = SpeedIndex ;
+		WR_numericupdownSpeedIndex.Value = WR_SpeedIndex ;
 	}
 
 	private void WR_numericupdownSpeedIndex_ValueChanged(object sender, EventArgs e) {
@@ -520,8 +517,7 @@ public partial class formAdvancedSettingC : Form
 			WR_AccelerationIndex = (UInt16)( LowerIndex + 1 ) ;
 		}
 
-		decimal AccelerationIndex = (decimal)WR_AccelerationIndex ;
-		WR_numericupdownAccelerationIndex.Value = AccelerationIndex ;
+		WR_numericupdownAccelerationIndex.Value = WR_AccelerationIndex ;
 	}
 
 	private void WR_numericupdownAccelerationIndex_ValueChanged(object sender, EventArgs e) {
@@ -756,20 +752,18 @@ public partial class formAdvancedSettingC : Form
 
 	private void CKO_numericupdownSpeedIndexDivided_ValueChanged(object sender, EventArgs e) {
 		// 速さIndexの値 ÷ 10 を numericupdown に設定する都合から、ここで10をかける
-		int ThousandLogSpeedIndex ;
 		// 速さIndexの値 ÷ 10 を numericupdown に設定している都合から、10をかけておく
-		int DivideFactor = 10 ;
-		decimal SpeedIndexDividedMultiplyingFactor = (decimal)DivideFactor ;
+		decimal DivideFactor = 10 ;
 		// Converts back by multiplying by 10, so 3.1 becomes 31. The cast to UInt16 truncates, so
 		// if the box allows more than one decimal place, the extra digits are dropped. For
 		// example, 3.15 becomes 31.
-		CKO_SpeedIndex = (UInt16)decimal.Multiply( CKO_numericupdownSpeedIndexDivided.Value , SpeedIndexDividedMultiplyingFactor ) ;
+		CKO_SpeedIndex = (UInt16)decimal.Multiply( CKO_numericupdownSpeedIndexDivided.Value , DivideFactor ) ;
 
 		// Because the box steps in tenths of the index, the slider always reflects the undivided
 		// index. An index of 31 gives 1491 here, the same as on the tabs that show the index
 		// directly.
 		CKO_hscrollbarThousandLogSpeedIndex.Value = (int)( Math.Log10( CKO_SpeedIndex ) * 1000 + 0.5 ) ;
-		ThousandLogSpeedIndex = CKO_hscrollbarThousandLogSpeedIndex.Value ;
+		int ThousandLogSpeedIndex = CKO_hscrollbarThousandLogSpeedIndex.Value ;
 		CKO_textboxThousandLogSpeedIndex.Text = ThousandLogSpeedIndex.ToString() ;
 	}
 
@@ -811,8 +805,7 @@ public partial class formAdvancedSettingC : Form
 			CKO_AccelerationIndex = (UInt16)( LowerIndex + 1 ) ;
 		}
 
-		decimal AccelerationIndex = (decimal)CKO_AccelerationIndex ;
-		CKO_numericupdownAccelerationIndex.Value = AccelerationIndex ;
+		CKO_numericupdownAccelerationIndex.Value = CKO_AccelerationIndex ;
 	}
 
 	private void CKO_numericupdownAccelerationIndex_ValueChanged(object sender, EventArgs e) {
@@ -860,17 +853,14 @@ public partial class formAdvancedSettingC : Form
 	private void CC_numericupdownSpeedIndexDivided_ValueChanged(object sender, EventArgs e) {
 		// 速さIndexの値 ÷ 10 を numericupdown に設定する都合から、ここで10をかける
 
-		int ThousandLogSpeedIndex ;
-
 		// 速さIndexの値 ÷ 10 を numericupdown に設定している都合から、10をかけておく
-		int DivideFactor = 10 ;
-		decimal SpeedIndexDividedMultiplyingFactor = (decimal)DivideFactor ;
+		decimal DivideFactor = 10 ;
 		// The cast to UInt16 truncates after multiplying by 10, so any digit finer than a tenth is
 		// lost.
-		CC_SpeedIndex = (UInt16)decimal.Multiply( CC_numericupdownSpeedIndexDivided.Value , SpeedIndexDividedMultiplyingFactor ) ;
+		CC_SpeedIndex = (UInt16)decimal.Multiply( CC_numericupdownSpeedIndexDivided.Value , DivideFactor ) ;
 
 		CC_hscrollbarThousandLogSpeedIndex.Value = (int)( Math.Log10( CC_SpeedIndex ) * 1000 + 0.5 ) ;
-		ThousandLogSpeedIndex = CC_hscrollbarThousandLogSpeedIndex.Value ;
+		int ThousandLogSpeedIndex = CC_hscrollbarThousandLogSpeedIndex.Value ;
 		CC_textboxThousandLogSpeedIndex.Text = ThousandLogSpeedIndex.ToString() ;
 	}
 
@@ -912,8 +902,7 @@ public partial class formAdvancedSettingC : Form
 			CC_AccelerationIndex = (UInt16)( LowerIndex + 1 ) ;
 		}
 
-		decimal AccelerationIndex = (decimal)CC_AccelerationIndex ;
-		CC_numericupdownAccelerationIndex.Value = AccelerationIndex ;
+		CC_numericupdownAccelerationIndex.Value = CC_AccelerationIndex ;
 	}
 
 	private void CC_numericupdownAccelerationIndex_ValueChanged(object sender, EventArgs e) {

@@ -639,8 +639,7 @@ public partial class formMain : Form
             StreamWriter fsLOG = new StreamWriter(".\\FootSwitch.log", true, System.Text.Encoding.ASCII);
             // The timestamp is the time of day only. Entries from different days look alike and
             // are told apart only by their order in the file.
-            TimeSpan time = DateTime.Now.TimeOfDay;
-            fsLOG.Write(time.ToString() + " " + LogMessage + "\r\n");
+            fsLOG.Write(DateTime.Now.TimeOfDay + " " + LogMessage + "\r\n");
             fsLOG.Flush();
             fsLOG.Close();
 

@@ -535,9 +535,7 @@ public partial class formStandardSettingC : System.Windows.Forms.Form
 	/// </summary>
 	private void Change_buttonProgramFootSwitch_Enabled()
 	{
-		int SelectedIndex = tabcontrolOutputMode.SelectedIndex;
-
-		switch (SelectedIndex)
+		switch (tabcontrolOutputMode.SelectedIndex)
 		{
 			case 0:
 				buttonProgramFootSwitch.Enabled = K_buttonProgramFootSwitch_Enabled;
@@ -677,9 +675,7 @@ public partial class formStandardSettingC : System.Windows.Forms.Form
 
 	private void buttonCancel_Click(object sender, System.EventArgs e)
 	{
-		int PedalNo = Module1.SelectedPedalNo;
-
-		WriteLog("Cancel button on Stadard setting for Pedal " + PedalNo.ToString() + " was clicked and the form is closing.");
+		WriteLog("Cancel button on Stadard setting for Pedal " + Module1.SelectedPedalNo.ToString() + " was clicked and the form is closing.");
 
 		this.Close();
 	}
