@@ -3,8 +3,6 @@ using System.IO;
 using System.Text;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Runtime.ExceptionServices;
-using System.Runtime.InteropServices;
 
 public partial class formStandardSettingC : System.Windows.Forms.Form
 {
@@ -355,14 +353,13 @@ public partial class formStandardSettingC : System.Windows.Forms.Form
 	#endregion
 
 	/// <summary>
-	/// When A_0 is true, the private Dispose releases components and base.Dispose(true) still runs
-	/// even if that throws. When A_0 is false, only the base is called, because managed components
-	/// must not be touched then.
+	/// When disposing is true, the private Dispose releases components and base.Dispose(true) still
+	/// runs even if that throws. When disposing is false, only the base is called, because managed
+	/// components must not be touched then.
 	/// </summary>
-	[ HandleProcessCorruptedStateExceptions ]
-	protected override void Dispose( [MarshalAs(UnmanagedType.U1)] bool A_0 )
+	protected override void Dispose( bool disposing )
 	{
-		if ( A_0 )
+		if ( disposing )
 		{
 			try
 			{
