@@ -33,23 +33,23 @@ public partial class formAdvancedSettingC : Form
 				buttonProgramFootSwitch.Enabled = WR_buttonProgramFootSwitch_Enabled;
 				break;
 
-			case 4:  // 操作キー押下(like マウスボタン)(MPC)
+			case 4:  // モディファイア + クリック(MPC)
 				buttonProgramFootSwitch.Enabled = MPC_buttonProgramFootSwitch_Enabled;
 				break;
 
-			case 5:  // 操作キー押下(KO) + クリック(CKO)
+			case 5:  // 連続キー出力(CKO)
 				buttonProgramFootSwitch.Enabled = CKO_buttonProgramFootSwitch_Enabled;
 				break;
 
-			case 6:  // クリック(C) + 指定座標へMove(CC)
+			case 6:  // 連続クリック(CC)
 				buttonProgramFootSwitch.Enabled = CC_buttonProgramFootSwitch_Enabled;
 				break;
 
-			case 7:  // 指定座標へMove + クリック(C) + 元の座標へMove(OAC)
+			case 7:  // 変化時に出力(OAC)
 				buttonProgramFootSwitch.Enabled = OAC_buttonProgramFootSwitch_Enabled;
 				break;
 
-			case 8:  // 操作キー押下(KO) / PointShift(PSKO)
+			case 8:  // 複数キー同時出力(PSKO)
 				buttonProgramFootSwitch.Enabled = PSKO_buttonProgramFootSwitch_Enabled;
 				break;
 
@@ -537,7 +537,7 @@ public partial class formAdvancedSettingC : Form
 	#endregion
 
 
-	#region MPC : 操作キー押下(like マウスボタン）(Key Output like mouse button click) フットスイッチの出力モード表示用TabPage
+	#region MPC : モディファイア + クリック(Modifier plus Click) フットスイッチの出力モード表示用TabPage
 
 	/// <summary>
 	/// This tab has no no-modifiers choice, so at least one modifier must always be checked before
@@ -585,7 +585,7 @@ public partial class formAdvancedSettingC : Form
 	#endregion
 
 
-	#region CKO : 操作キー押下(KO) + クリック(Click) フットスイッチの出力モード表示用TabPage
+	#region CKO : 連続キー出力(Continuous Key Output) フットスイッチの出力モード表示用TabPage
 
 	private void CKO_listboxKeys_SelectedIndexChanged(object sender, EventArgs e) {
 		// リストボックスで選択したキーの説明を説明欄に表示する
@@ -825,7 +825,7 @@ public partial class formAdvancedSettingC : Form
 	#endregion
 
 
-	#region CC : クリック(Click) + 指定座標へMove(Click Click as per Continuous Move) フットスイッチの出力モード表示用TabPage
+	#region CC : 連続クリック(Continuous Click) フットスイッチの出力モード表示用TabPage
 
 	private void CC_hscrollbarThousandLogSpeedIndex_Scroll(object sender, ScrollEventArgs e) {
 		// 速さIndexの値 ÷ 10 を numericupdown に設定する都合から、10で割る
@@ -922,7 +922,7 @@ public partial class formAdvancedSettingC : Form
 	#endregion
 
 
-	#region OAC : 指定座標へMove + クリック(Click) + 元の座標へMove(Original Point - Point - Original Point) フットスイッチの出力モード表示用TabPage
+	#region OAC : 変化時に出力(Output at Change) フットスイッチの出力モード表示用TabPage
 
 	/// <summary>
 	/// At least one of Pushed and Released must stay checked. Unchecking Pushed while Released is
